@@ -1,0 +1,1269 @@
+using System;
+using System.Windows.Forms;
+using System.IO.Ports;
+
+
+namespace FCB_AtoC
+{
+	public partial class mainDialog : System.Windows.Forms.Form
+	{
+		/// <summary>
+		/// Sends each status query in turn with waitTime ms between them, so replies are not asked
+		/// for faster than the port can carry them. Runs on the UI thread when called from the
+		/// timer or from Load, so the window is blocked for the whole sequence, about 6 x 30 ms.
+		/// </summary>
+		void queryAll()
+		{
+			camera0.getVersion();
+			System.Threading.Thread.Sleep( waitTime );
+
+			camera0.getLenseInfo();
+			System.Threading.Thread.Sleep( waitTime );
+
+			camera0.getCameraInfo();
+			System.Threading.Thread.Sleep( waitTime );
+
+			camera0.getMiscInfo();
+			System.Threading.Thread.Sleep( waitTime );
+
+			camera0.getExtensionInfo();
+			System.Threading.Thread.Sleep( waitTime );
+
+			camera0.getAFMode();
+			System.Threading.Thread.Sleep( waitTime );
+
+			camera0.getAEMode();
+		}
+	//
+	// external interface
+	//
+		public bool checkContinue()
+		{
+			bool cnt;
+			NotConnectDialog dlg = new NotConnectDialog(); 
+
+			cnt = true;
+			switch( dlg.ShowDialog() ){
+			case DialogResult.Abort:
+				cnt = false;
+				break;
+			case DialogResult.Ignore:
+				cnt = true;
+				break;
+			}
+			return cnt;
+		}
+
+		/// <summary>
+		/// Probes COM1 to COM16 by opening and closing each one; a port that fails to open or stays
+		/// closed is marked unavailable. The index is the port number minus one.
+		/// </summary>
+		private void checkComportsAvailable()
+		{
+
+			int no;
+			String portName;
+			for( no = 1; no <= 16; no++ ){
+				portName = "COM" + no.ToString();
+				comPort.PortName = portName;
+				try{
+				comPort.Open();
+				}
+				catch( Exception ){
+					comAvailable[no - 1] = false;
+				}
+				if( comPort.IsOpen ){
+					comAvailable[no - 1] = true;
+					comPort.Close();
+				}
+			}
+		}
+	//
+	//
+		private void initEnv()
+		{
+			waitTime = 30;
+			comAvailable = new bool[16];
+			checkComportsAvailable();
+
+
+			// -1 marks these as not yet known, so the first real AE mode report always differs
+			// from currentAEMode and is applied.
+			cameraNum = -1;
+			currentModel = -1;
+			currentAEMode = -1;
+			expCompCap = false;
+
+			doNothing = false;
+
+			waitDlg = new WaitDialog();
+			waitDlg.setParent( this );
+			initDlg = new InitDialog();
+			initDlg.setComAvalable( comAvailable );
+			initDlg.ShowDialog();
+			camIdDlg = new CamIDDialog();
+
+			// Upper bound for zoom positions; updateZoomVal clamps incoming values to it and the
+			// zoom slider range is set from it.
+			maxZoom = 0x8C40;
+			comPort.PortName = initDlg.getPortName();
+			comPort.BaudRate = initDlg.getBaudRate();
+			brateText.Text = comPort.BaudRate.ToString();
+			comPort.ReadTimeout = 3000;
+			comPort.Open();
+			// Drops any bytes left in the receive buffer so the probe reply is not mixed with
+			// stale data.
+			comPort.ReadExisting();
+			// Try to Access
+			byte[] cmdBuf = new byte[4] { 0x88, 0x30, 0x01, 0xff };
+			comPort.Write( cmdBuf, 0, 4 );
+			// Gives the camera 300 ms to answer the probe before the blocking read starts.
+			System.Threading.Thread.Sleep( 300 );
+			try{	
+				// The probe is written once and must come back as exactly 4 bytes within the 3000
+				// ms read timeout; a short read or a timeout asks the operator whether to carry on
+				// without a confirmed camera.
+				if( 4 != comPort.Read( cmdBuf, 0, 4 ) ){
+					if( ! checkContinue() ){
+						// Aborting sets doNothing and returns before camera0 and the child dialogs
+						// are built, so mainDialog_Load must check doNothing before touching any
+						// of them.
+						doNothing = true;
+						return;
+					}
+				}
+			}
+			catch( Exception ){
+				if( ! checkContinue() ){
+					doNothing = true;
+					return;
+				}
+			}
+
+			camera0 = new Camera();
+			camera0.setMainDlg( this );
+			camera0.setSerialPort( comPort );
+			spotAEDlg = new SpotAEDialog();
+			spotAEDlg.setCamera( camera0 );
+			versionDlg = new VersionDialog();
+			factoryDataDlg = new FactoryDataDialog();
+			factoryDataDlg.setCamera( camera0 );
+
+			// timer
+			queryTimer.Tag = this;
+			queryTimer.Tick += new EventHandler( updater );
+			queryTimer.Interval = 1000;
+
+			// Zoom
+			wideSpeed.Value = 4;
+			teleSpeed.Value = 4;
+			zoomBarOperating = false;
+			// Focus
+			focusBarOperating = false;
+			// These start true, unlike the other operating flags.
+			nearLimitOperating = true;
+			assLimitOperating = true;
+			// Iris
+			irisOperating = false;
+			// Gain
+			gainOperating = false;
+			// shutter
+			shutterOperating = false;
+			// brightness
+			brightOperating = false;
+			// exposure compensation
+			expCompOperating = false;
+
+			// RGain
+			RGainOperating = false;
+			// BGain
+			BGainOperating = false;
+			
+			// aperture
+			apertureOperating = false;
+
+			// focus
+			// 49152 = 0xC000
+			setFocusRange( 0xC000 );
+			// The near limit slider's range is 16 to 192.
+			nearLimitSlider.SetRange( 16, 192 );
+			assLimitSlider.SetRange( 0, 5 );
+
+			// irisBar
+			irisBar.SetRange( 0, 17 );
+			// One label per iris bar position, 0 to 17, so the array length must stay one more
+			// than the bar maximum.
+			irisTexts = (string[])new string[18] { "Close", "F26", "F22", "F19", "F16", "F14", "F11", "F9.6", "F8", "F6.8", "F5.6", "F4.8", "F4", "F3.4", "F2.8", "F2.4", "F2", "F1.8" };
+			// gainBar
+			gainBar.SetRange( 0, 7 );
+			// One label per gain bar position, 0 to 7.
+			gainTexts =   (string[])new string[8] { "-3dB", "0dB", "3dB", "6dB", "9dB", "12dB", "15dB", "18dB" };
+			// shutterBar
+			shutterBar.SetRange( 0, 21 );
+			shutterTexts = new ShutterTexts();
+			camDescs = new CameraDescs();
+			camDesc = new CameraDesc();
+
+			// brightness
+			brightBar.SetRange( 0, camDesc.brightNum - 1 );
+
+			// expCompBar
+			expCompBar.SetRange( 0, 14 );
+			expCompTexts = new ExpCompTexts();
+
+			// RGain
+			RGainBar.SetRange( 0, 255 );
+			// BGain
+			BGainBar.SetRange( 0, 255 );
+
+			// aperture
+			apertureBar.SetRange( 0, 15 );
+		}
+
+		/// <summary>
+		/// Stops the timer while queryAll runs and restarts it afterwards, so a slow query round
+		/// never overlaps the next tick; the gap between rounds is therefore 1000 ms plus the query
+		/// time.
+		/// </summary>
+		private static void updater( object obj, EventArgs myEventArgs )
+		{
+			((System.Windows.Forms.Timer)obj).Stop();
+			// The form is reached through Tag because this handler is static; initEnv sets Tag
+			// before hooking the handler.
+			mainDialog caller = (mainDialog)((System.Windows.Forms.Timer)obj).Tag;
+			caller.queryAll();
+			((System.Windows.Forms.Timer)obj).Start();
+		}
+	//
+	// inherented method
+	//
+		public mainDialog()
+		{
+			//
+			// Required for Windows Form Designer support
+			//
+			InitializeComponent();
+
+			initEnv();
+		}
+	//
+	// Serial Port stuff
+	//
+		public void changePort( String name )
+		{
+			if( comPort.IsOpen ){
+				comPort.Close();
+			}
+			comPort.PortName = name;
+			comPort.Open();
+		}
+	//
+	// query commmand
+	//
+		private void startQuery()
+		{
+			queryTimer.Start();
+		}
+		private void stopQuery()
+		{
+			queryTimer.Stop();
+		}
+	//
+	//	update to Interface
+	//
+		public void updateZoomVal( int val )
+		{
+			// Values above maxZoom are clamped before display so zoomSlider.Value never goes past
+			// the slider's range.
+			if( maxZoom < val ){
+				val = (int)maxZoom;
+			}
+			if( this.InvokeRequired ){
+				this.Invoke( new updateVal( updateZoomVal ), new object[] { val } );
+			}
+			else{
+				zoomValText.Clear();
+				zoomValText.AppendText( val.ToString() );
+				// While the operator drags the slider, reported positions update only the text
+				// box, so the thumb is not pulled away from the mouse.
+				if( ! zoomBarOperating ){
+					zoomSlider.Value = val;
+				}
+			}
+		}
+		public void updateZoomValForPZone( int val )
+		{
+		}
+		public void updateResponseView( String str )
+		{
+			if( this.InvokeRequired ){
+				this.Invoke( new appendText( updateResponseView ), new object[] { str } );
+			}
+			else{
+				responseView.AppendText( str );
+			}
+		}
+
+		public void updateCommandView( String str )
+		{
+			if( this.InvokeRequired ){
+				this.Invoke( new appendText( updateCommandView ), new object[] { str } );
+			}
+			else{
+				commandView.AppendText( str );
+			}
+		}
+	//
+	// common stuff
+	//
+		private void exitMenuItem_Click(object sender, System.EventArgs e)
+		{
+			comPort.Close();
+			this.Close();
+		}
+
+		private void autoUpdateBtn_CheckedChanged(object sender, System.EventArgs e)
+		{
+			if( autoUpdateBtn.Checked ){
+				startQuery();
+			}
+			else{
+				stopQuery();
+			}
+		}
+
+	//
+	// zoom control
+	//
+		private void wideBtn_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			camera0.zoomStart( false );
+		}
+
+		private void wideBtn_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			camera0.zoomStop();
+		}
+
+		private void teleBtn_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			camera0.zoomStart( true );
+		}
+
+		private void teleBtn_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			camera0.zoomStop();
+		}
+
+		private void wideSpeed_ValueChanged(object sender, System.EventArgs e)
+		{
+			camera0.setZoomOutSpeed( (int)wideSpeed.Value );
+		}
+
+		private void teleSpeed_ValueChanged(object sender, System.EventArgs e)
+		{
+			camera0.setZoomInSpeed( (int)teleSpeed.Value );
+		}
+
+		private void zoomSlider_ValueChanged(object sender, System.EventArgs e)
+		{
+			// Only a drag by the operator sends a zoom command; the programmatic update in
+			// updateZoomVal does not, since zoomBarOperating is false then.
+			if( zoomBarOperating ){
+				camera0.directZoom( (int)zoomSlider.Value );
+			}
+		}
+		
+		private void maxWideBtn_Click(object sender, System.EventArgs e)
+		{
+			camera0.directZoom( 0 );
+		}
+
+		private void maxTeleBtn_Click(object sender, System.EventArgs e)
+		{
+			camera0.directZoom( (int)maxZoom );
+		}
+
+		private void zoomSlider_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			zoomBarOperating = true;
+		}
+
+		private void zoomSlider_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			zoomBarOperating = false;
+		}
+
+		private void dataScreenMenuItem_Click(object sender, System.EventArgs e)
+		{
+			if( ((ToolStripMenuItem)sender).Checked ){
+				((ToolStripMenuItem)sender).Checked = false;
+				camera0.setDisplay( false );
+			}
+			else{
+				((ToolStripMenuItem)sender).Checked = true;
+				camera0.setDisplay( true );
+			}
+			camera0.getMiscInfo();
+		}
+		public void setDigitalZoomBtn( bool s )
+		{
+			if( this.InvokeRequired ){
+				this.Invoke( new setBtn( setDigitalZoomBtn ), new object[] { (bool)s } );
+			}
+			else{
+				zoomSlider.SetRange( 0, (int)maxZoom );
+			}
+		}
+		public void setDisplayBtn( bool s )
+		{
+			if( this.InvokeRequired ){
+				this.Invoke( new setBtn( setDisplayBtn ), new object[] { (bool)s } );
+			}
+		}
+		public void setLockBtns( int s )
+		{
+			if( this.InvokeRequired ){
+				this.Invoke(new updateVal( setLockBtns ), new object[] { s } );
+			}
+		}
+
+    //
+    // commandBox
+    //
+		private byte strToByte( String s )
+		{
+			byte val;
+
+			switch( s[0] ){
+			case '0':
+			default:
+				val = 0x00;
+				break;
+			case '1':
+				val = 0x10;
+				break;
+			case '2':
+				val = 0x20;
+				break;
+			case '3':
+				val = 0x30;
+				break;
+			case '4':
+				val = 0x40;
+				break;
+			case '5':
+				val = 0x50;
+				break;
+			case '6':
+				val = 0x60;
+				break;
+			case '7':
+				val = 0x70;
+				break;
+			case '8':
+				val = 0x80;
+				break;
+			case '9':
+				val = 0x90;
+				break;
+			case 'a':
+			case 'A':
+				val = 0xA0;
+				break;
+			case 'b':
+			case 'B':
+				val = 0xB0;
+				break;
+			case 'c':
+			case 'C':
+				val = 0xC0;
+				break;
+			case 'd':
+			case 'D':
+				val = 0xD0;
+				break;
+			case 'e':
+			case 'E':
+				val = 0xE0;
+				break;
+			case 'f':
+			case 'F':
+				val = 0xF0;
+				break;
+			}
+			switch( s[1] ){
+			case '0':
+				val += 0x00;
+				break;
+			case '1':
+				val += 0x1;
+				break;
+			case '2':
+				val += 0x2;
+				break;
+			case '3':
+				val += 0x3;
+				break;
+			case '4':
+				val += 0x4;
+				break;
+			case '5':
+				val += 0x5;
+				break;
+			case '6':
+				val += 0x6;
+				break;
+			case '7':
+				val += 0x7;
+				break;
+			case '8':
+				val += 0x8;
+				break;
+			case '9':
+				val += 0x9;
+				break;
+			case 'a':
+			case 'A':
+				val += 0xA;
+				break;
+			case 'b':
+			case 'B':
+				val += 0xB;
+				break;
+			case 'c':
+			case 'C':
+				val += 0xC;
+				break;
+			case 'd':
+			case 'D':
+				val += 0xD;
+				break;
+			case 'e':
+			case 'E':
+				val += 0xE;
+				break;
+			case 'f':
+			case 'F':
+				val += 0xF;
+				break;
+			}
+			return val;
+		}
+		/// <summary>
+		/// Turns a string of hex digit pairs into bytes, ignoring one trailing newline. Returns
+		/// null for an empty string or an odd digit count. Example: "8101040002FF" gives 6 bytes,
+		/// 0x81 0x01 0x04 0x00 0x02 0xFF.
+		/// </summary>
+		byte[] strToBytes( String s )
+		{
+		  int i;
+
+		  int len = s.Length;
+		  if( len > 0 && '\n' == s[len-1] ){
+			  len--;
+		  }
+		  if( len == 0 || ( len % 2 ) != 0 ){
+			  return null;
+		  }
+		  int byteNum = len / 2;
+		  String subStr;
+		  byte[] rtn = new byte[byteNum];
+		  for( i = 0; i < byteNum; i++ ){
+			  subStr = s.Substring( i * 2, 2 );
+			  rtn[i] = strToByte( subStr );
+		  }
+		  return rtn;
+		}
+		private void directCommandBox_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+		{
+			switch( e.KeyValue ){
+			// return
+			case 13:
+				byte[] buf;
+				// The box is cleared only after a successful parse, so a mistyped command stays
+				// for editing.
+				if( ( buf = strToBytes( ((TextBox)sender).Text ) ) != null ){
+					camera0.sendCmd( buf );
+					((TextBox)sender).Text = "";
+				}
+				break;
+			// escape
+			case 27:
+				((TextBox)sender).Text = "";
+				break;
+			}
+		}
+	//
+	// Focus Control
+	//
+		private void enableAFGroup( bool s )
+		{
+			// autoFocusGroup
+			autoFocusGroup.Enabled = s;
+			// onePushAFBtn
+			onePushAFBtn.Enabled = ! s;
+			// focusValText
+			focusValText.Enabled = ! s;
+			// farBtn
+			farBtn.Enabled = ! s;
+			// nearBtn
+			nearBtn.Enabled = ! s;
+			// focusSlider
+			focusSlider.Enabled = ! s;
+			// farSpeed
+			farSpeed.Enabled = ! s;
+			// nearSpeed
+			nearSpeed.Enabled = ! s;
+			// nearLimitSlider
+			nearLimitSlider.Enabled = s;
+			// infiniteBtn
+			infiniteBtn.Enabled = ! s;
+		}
+	//
+	// AF Mode Menu
+	//
+		public void updateAFMode( int s )
+		{
+			if( this.InvokeRequired ){
+				this.Invoke( new updateVal( updateAFMode ), new object[] { s } );
+			}
+			else{
+				switch( s ){
+				case 0x0:
+					AFNormal.Checked = true;
+					AFInterval.Checked = false;
+					AFZoomTrigger.Checked = false;
+					break;
+				case 0x1:
+					AFNormal.Checked = false;
+					AFInterval.Checked = true;
+					AFZoomTrigger.Checked = false;
+					break;
+				case 0x2:
+					AFNormal.Checked = false;
+					AFInterval.Checked = false;
+					AFZoomTrigger.Checked = true;
+					break;
+				}
+			}
+		}
+
+	//
+	// AE Mode menu
+	//
+
+		public void setExpCompState( int s )
+		{
+			if( this.InvokeRequired ){
+				this.Invoke( new updateVal( setExpCompState ), new object[] { s } );
+			}
+			else{
+				if( expCompCap ){
+					// exposure compensation
+					if( s == 0 ){
+						expCompBtn.Enabled = false;
+					}
+					else{ 
+						expCompBtn.Enabled = true;
+					}
+					if( expCompBtn.Checked == true ){
+						if( expCompBtn.Enabled ){
+							expCompText.Enabled = true;
+							expCompUpBtn.Enabled = true;
+							expCompDownBtn.Enabled = true;
+							expCompBar.Enabled = true;
+						}
+						else{
+							expCompText.Enabled = false;
+							expCompUpBtn.Enabled = false;
+							expCompDownBtn.Enabled = false;
+							expCompBar.Enabled = false;
+						}
+					}
+					else{
+							expCompText.Enabled = false;
+							expCompUpBtn.Enabled = false;
+							expCompDownBtn.Enabled = false;
+							expCompBar.Enabled = false;
+					}
+				}
+			}
+		}
+
+		/// <summary>
+		/// Rebuilds the AE controls only when the mode changes: everything is disabled first and
+		/// then the controls for the new mode are enabled. Unlisted modes leave everything disabled
+		/// but are still stored in currentAEMode.
+		/// </summary>
+		public void updateAEMode( int s )
+		{
+			if( this.InvokeRequired ){
+				this.Invoke( new updateVal( updateAEMode ), new object[] { s } );
+			}
+			else{
+				if( s != currentAEMode ){
+					AEFullAutoMenuItem.Checked = false;
+					AEManualMenuItem.Checked = false;
+					AEShutterPrioritMenuItem.Checked = false;
+					AEIrisPriorityMenuItem.Checked = false;
+					AEBrightMenuItem.Checked = false;
+					AESpotLightMenuItem.Checked = false;
+				
+					// iris
+					irisText.Enabled = false;
+					irisCloseBtn.Enabled = false;
+					irisOpenBtn.Enabled = false;
+					irisBar.Enabled = false;
+					// gain
+					gainText.Enabled = false;
+					gainLowBtn.Enabled = false;
+					gainHighBtn.Enabled = false;
+					gainBar.Enabled = false;
+					// shutter
+					autoSlowShtterBtn.Enabled = false;
+					shutterText.Enabled = false;
+					shutterSlowBtn.Enabled = false;
+					shutterFastBtn.Enabled = false;
+					shutterBar.Enabled = false;
+					// brightness
+					brightText.Enabled = false;
+					brightDownBtn.Enabled = false;
+					brightUpBtn.Enabled = false;
+					brightBar.Enabled = false;
+					// Back Light
+					backLightBtn.Enabled = false;
+				
+					switch( s ){
+					case 0x0:
+						// Full Auto
+						AEFullAutoMenuItem.Checked = true;
+						autoSlowShtterBtn.Enabled = true;
+						backLightBtn.Enabled = true;
+						setExpCompState( 1 );
+						break;
+					case 0x3:
+						// Manual
+						AEManualMenuItem.Checked = true;
+						// iris
+						irisText.Enabled = true;
+						irisCloseBtn.Enabled = true;
+						irisOpenBtn.Enabled = true;
+						irisBar.Enabled = true;
+						// gain
+						gainText.Enabled = true;
+						gainLowBtn.Enabled = true;
+						gainHighBtn.Enabled = true;
+						gainBar.Enabled = true;
+						// shutter
+						autoSlowShtterBtn.Enabled = false;
+						shutterText.Enabled = true;
+						shutterSlowBtn.Enabled = true;
+						shutterFastBtn.Enabled = true;
+						shutterBar.Enabled = true;
+						setExpCompState( 0 );
+						break;
+					case 0xa:
+						// Shutter Priority
+						// shutter
+						autoSlowShtterBtn.Enabled = false;
+						shutterText.Enabled = true;
+						shutterSlowBtn.Enabled = true;
+						shutterFastBtn.Enabled = true;
+						shutterBar.Enabled = true;
+						AEShutterPrioritMenuItem.Checked = true;
+						setExpCompState( 1 );
+						break;
+					case 0xb:
+						// Iris Priority
+						// iris
+						irisText.Enabled = true;
+						irisCloseBtn.Enabled = true;
+						irisOpenBtn.Enabled = true;
+						irisBar.Enabled = true;
+						AEIrisPriorityMenuItem.Checked = true;
+						setExpCompState( 1 );
+						break;
+					case 0xd:
+						// Bright
+						// brightness
+						brightText.Enabled = true;
+						brightDownBtn.Enabled = true;
+						brightUpBtn.Enabled = true;
+						brightBar.Enabled = true;
+						AEBrightMenuItem.Checked = true;
+						setExpCompState( 0 );
+						break;
+					case 0x10:
+						// Spot Light
+						AESpotLightMenuItem.Checked = true;
+						setExpCompState( 1 );
+						break;
+					case 0xc:	// Huge Gain
+						//undefined;
+						break;
+					case 0xe:	// AGC Lo
+						//undefined
+						break;
+					case 0xf:	// AGC Hi
+						//undefined
+						break;
+					}
+					currentAEMode = s;
+				}
+			}
+		}
+    //
+    // WB Mode menu
+    //
+		public void updateWBMode( int s )
+		{
+			if( this.InvokeRequired ){
+				this.Invoke( new updateVal( updateWBMode ), new object[] { s } );
+			}
+			else{
+				WBAutoMenuItem.Checked = false;
+				BWIndoorMenuItem.Checked = false;
+				BWOutdoorMenuItem.Checked = false;
+				BWOnePushWBMenuItem.Checked = false;
+				BWManualWBMenuItem.Checked = false;
+				// one push trigger
+				onePushTriggerBtn.Enabled = false;
+				resetGainBtn.Enabled = false;
+				// RGain
+				RGainText.Enabled = false;
+				RGainDownBtn.Enabled = false;
+				RGainUpBtn.Enabled = false;
+				RGainBar.Enabled = false;
+				// BGain
+				BGainText.Enabled = false;
+				BGainDownBtn.Enabled = false;
+				BGainUpBtn.Enabled = false;
+				BGainBar.Enabled = false;
+
+				switch( s ){
+				case 0x0:
+					WBAutoMenuItem.Checked = true;
+					break;
+				case 0x1:
+					BWIndoorMenuItem.Checked = true;
+					break;
+				case 0x2:
+					BWOutdoorMenuItem.Checked = true;
+					break;
+				case 0x3:
+					BWOnePushWBMenuItem.Checked = true;
+					onePushTriggerBtn.Enabled = true;
+					break;
+				case 0x5:
+					BWManualWBMenuItem.Checked = true;
+					resetGainBtn.Enabled = true;
+					// RGain
+					RGainText.Enabled = true;
+					RGainDownBtn.Enabled = true;
+					RGainUpBtn.Enabled = true;
+					RGainBar.Enabled = true;
+					// BGain
+					BGainText.Enabled = true;
+					BGainDownBtn.Enabled = true;
+					BGainUpBtn.Enabled = true;
+					BGainBar.Enabled = true;
+					break;
+				}
+			}
+		}
+		public void setAutoFocusBtn( bool s )
+		{
+			if( this.InvokeRequired ){
+				this.Invoke( new setBtn( setAutoFocusBtn ), new object[] { s } );
+			}
+			else{
+				autoFocusOn.Checked = s;
+				enableAFGroup( s );
+			}
+		}
+
+		public void setPowerBtn( bool s )
+		{
+			if( this.InvokeRequired ){
+				this.Invoke( new setBtn( setPowerBtn ), new object[] { s } );
+			}
+			else{
+				powerOnOffMenuItem.Checked = s;
+			}
+		}
+
+		public void setMuteBtn( bool s )
+		{
+			if( this.InvokeRequired ){
+				this.Invoke( new setBtn( setMuteBtn ), new object[] { s } );
+			}
+			else{
+				muteMenuItem.Checked = s;
+			}
+		}
+	//
+	// Installation menu
+	//
+		private void powerOnOffMenuItem_Click(object sender, System.EventArgs e)
+		{
+			// The Checked state is read before it is toggled, so a checked item sends "off" and an
+			// unchecked one sends "on".
+			if( ((ToolStripMenuItem)sender).Checked ){
+				camera0.setPower( false );
+			}
+			else{
+				camera0.setPower( true );
+			}
+			((ToolStripMenuItem)sender).Checked = ! ((ToolStripMenuItem)sender).Checked;
+		}
+
+		private void iFClearMenuItem_Click(object sender, System.EventArgs e)
+		{
+			camera0.sendIFClear();
+		}
+
+		private void adressSetMenuItem_Click(object sender, System.EventArgs e)
+		{
+			camera0.sendAddrSet();
+		}
+
+		public void setCamID( uint s )
+		{
+			if( this.InvokeRequired ){
+				this.Invoke( new updateUVal( setCamID ), new object[] {(uint)s} );
+			}
+			else{
+				camIdDlg.setCamIDText( s );
+			}
+		}
+		private void iDWriteMenuItem_Click(object sender, System.EventArgs e)
+		{
+			camIdDlg.ShowDialog();
+			// The ID is written only when the dialog was not cancelled, then the status is read
+			// again so the new ID is displayed.
+			if( ! camIdDlg.isCanceled() ){
+				camera0.idWrite( camIdDlg.getCamID() );
+				camera0.getMiscInfo();
+			}
+		}
+
+		private void muteMenuItem_Click(object sender, System.EventArgs e)
+		{
+			if( ((ToolStripMenuItem)sender).Checked ){
+				camera0.setMute( false );
+			}
+			else{
+				camera0.setMute( true );
+			}
+			((ToolStripMenuItem)sender).Checked = ! ((ToolStripMenuItem)sender).Checked;
+		}
+		private void lensInitializeMenuItem_Click(object sender, System.EventArgs e)
+		{
+			camera0.lensInit();
+		}
+		private void compScanMenuItem_Click(object sender, System.EventArgs e)
+		{
+			camera0.compScan();
+		}
+	//
+	// Picture menu
+	//
+		public void setPictureFlipBtn( bool s )
+		{
+			if( this.InvokeRequired ){
+				this.Invoke( new setBtn( setPictureFlipBtn ), new object[] { s } );
+			}
+		}
+		private void pictureFlipMenuItem_Click(object sender, System.EventArgs e)
+		{
+			if( ((ToolStripMenuItem)sender).Checked ){
+				camera0.pictureFlip( false );
+			}
+			else{
+				camera0.pictureFlip( true );
+			}
+			((ToolStripMenuItem)sender).Checked = ! ((ToolStripMenuItem)sender).Checked;
+		}
+
+		public void setLRReverseBtn( bool s )
+		{
+			if( this.InvokeRequired ){
+				this.Invoke( new setBtn( setLRReverseBtn ), new object[] { s } );
+			}
+		}
+		private void lRReverseMenuItem_Click(object sender, System.EventArgs e)
+		{
+			if( ((ToolStripMenuItem)sender).Checked ){
+				camera0.LRReverse( false );
+			}
+			else{
+				camera0.LRReverse( true );
+			}
+			((ToolStripMenuItem)sender).Checked = ! ((ToolStripMenuItem)sender).Checked;
+		}
+
+		public void setFreezeBtn( bool s )
+		{
+			if( this.InvokeRequired ){
+				this.Invoke( new setBtn( setFreezeBtn ), new object[] { s } );
+			}
+			else{
+				freezeMenuItem.Checked = s;
+			}
+		}
+		private void freezeMenuItem_Click(object sender, System.EventArgs e)
+		{
+			if( ((ToolStripMenuItem)sender).Checked ){
+				camera0.freeze( false );
+			}
+			else{
+				camera0.freeze( true );
+			}
+			((ToolStripMenuItem)sender).Checked = ! ((ToolStripMenuItem)sender).Checked;
+		}
+		public void seteffectBtns( int s )
+		{
+			if( this.InvokeRequired ){
+				this.Invoke( new updateVal( seteffectBtns ), new object[] { s } );
+			}
+			else{
+				effctOffMenuItem.Checked = false;
+				effectNegartMenuItem.Checked = false;
+				effectBlackWhiteMenuItem.Checked = false;
+				switch( s ){
+				case 0x00:
+					effctOffMenuItem.Checked = true;
+					break;
+				case 0x01:
+					effectNegartMenuItem.Checked = true;
+					break;
+				case 0x02:
+					effectBlackWhiteMenuItem.Checked = true;
+					break;
+				}
+			}
+		}
+		public void setgammaBtns( int s )
+		{
+			if( this.InvokeRequired ){
+				this.Invoke( new updateVal( setgammaBtns ), new object[] { s } );
+			}
+			else{
+				GammaNornalMenuItem.Checked = false;
+				GammaCinemaType2MenuItem.Checked = false;
+				GammaCinemaType1MenuItem1.Checked = false;
+				switch( s ){
+				case 0x00:
+					GammaNornalMenuItem.Checked = true;
+					break;
+				case 0x01:
+					GammaCinemaType1MenuItem1.Checked = true;
+					break;
+				case 0x02:
+					GammaCinemaType2MenuItem.Checked = true;
+					break;
+				}
+			}
+		}
+		private void GammaNornalMenuItem_Click(object sender, System.EventArgs e)
+		{
+			camera0.Gamma( 0 );
+			setgammaBtns( 0 );
+		}
+
+		private void GammaCinemaType1MenuItem1_Click(object sender, System.EventArgs e)
+		{
+			camera0.Gamma( 1 );
+			setgammaBtns( 1 );
+		}
+
+		private void GammaCinemaType2MenuItem_Click(object sender, System.EventArgs e)
+		{
+			camera0.Gamma( 2 );
+			setgammaBtns( 2 );
+		}
+	//
+	// for focus
+	//
+		private void assLimitSlider_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			assLimitOperating = true;
+		}
+
+		private void assLimitSlider_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			assLimitOperating = false;
+		}
+
+		private void assLimitSlider_Scroll(object sender, System.EventArgs e)
+		{
+			int val = (int)((TrackBar)sender).Value;
+			camera0.setassLimit( val );		
+		}
+
+		public void setAESpot( int ix, int iy )
+		{
+			spotAEDlg.activateSpot( ix, iy );
+		}
+
+		public void setSpotAEEnable( bool s )
+		{
+			spotAEDlg.setSpotEnable( s );
+		}
+
+		private void effctOffMenuItem_Click(object sender, System.EventArgs e)
+		{
+			camera0.pictureEffect( 0 );
+			seteffectBtns( 0 );
+		}
+
+		private void effectNegartMenuItem_Click(object sender, System.EventArgs e)
+		{
+			camera0.pictureEffect( 1 );
+			seteffectBtns( 1 );
+		}
+
+		private void effectBlackWhiteMenuItem_Click(object sender, System.EventArgs e)
+		{
+			camera0.pictureEffect( 2 );
+			seteffectBtns( 2 );
+		}
+
+		private void AEFullAutoMenuItem_Click(object sender, System.EventArgs e)
+		{
+			// The menu and controls are updated before the command, so they show the chosen mode
+			// even before the camera reports back.
+			updateAEMode( 0 );
+			camera0.setAEMode( 0 );
+		}
+
+		private void AEShutterPrioritMenuItem_Click(object sender, System.EventArgs e)
+		{
+			updateAEMode( 0xa );
+			camera0.setAEMode( 0xa );
+		}
+
+		private void AEIrisPriorityMenuItem_Click(object sender, System.EventArgs e)
+		{
+			updateAEMode( 0xb );
+			camera0.setAEMode( 0xb );
+		}
+
+		private void AEManualMenuItem_Click(object sender, System.EventArgs e)
+		{
+			updateAEMode( 0x3 );
+			camera0.setAEMode( 0x3 );
+		}
+
+		private void AEBrightMenuItem_Click(object sender, System.EventArgs e)
+		{
+			// The menu is updated to Bright first; the camera is then switched to full auto before
+			// Bright is requested.
+			updateAEMode( 0xd );
+			camera0.setAEMode( 0x0 );
+			camera0.setAEMode( 0xd );
+		}
+
+		public void setSpotLightBtn( bool s )
+		{
+			if( this.InvokeRequired ){
+				this.Invoke( new setBtn( setSpotLightBtn ), new object[] { s } );
+			}
+			else{
+				AESpotLightMenuItem.Checked = s;
+			}
+		}
+		private void AESpotLightMenuItem_Click(object sender, System.EventArgs e)
+		{
+			updateAEMode( 0x10 );
+			camera0.setAEMode( 0x10 );
+		}
+
+		private void WBAutoMenuItem_Click(object sender, System.EventArgs e)
+		{
+			updateWBMode( 0x0 );
+			camera0.setWBMode( 0 );
+		}
+
+		private void BWATWMenuItem_Click(object sender, System.EventArgs e)
+		{
+			updateWBMode( 0x4 );
+			camera0.setWBMode( 4 );
+		}
+
+		private void BWIndoorMenuItem_Click(object sender, System.EventArgs e)
+		{
+			updateWBMode( 1 );
+			camera0.setWBMode( 1 );
+		}
+
+		private void BWOutdoorMenuItem_Click(object sender, System.EventArgs e)
+		{
+			updateWBMode( 2 );
+			camera0.setWBMode( 2 );
+		}
+
+		private void BWOnePushWBMenuItem_Click(object sender, System.EventArgs e)
+		{
+			updateWBMode( 3 );
+			camera0.setWBMode( 3 );
+		}
+
+		private void BWManualWBMenuItem_Click(object sender, System.EventArgs e)
+		{
+			updateWBMode( 5 );
+			camera0.setWBMode( 5 );
+		}
+
+		private void mainDialog_Paint(object sender, System.Windows.Forms.PaintEventArgs e)
+		{
+		}
+
+		private void AESpotMenu_Click(object sender, System.EventArgs e)
+		{
+			if( spotAEDlg.Visible ){
+				spotAEDlg.BringToFront();
+			}
+			else{
+			spotAEDlg.Show();
+			}
+		}
+
+		private void mainDialog_Load(object sender, System.EventArgs e)
+		{
+			// If the connection check was aborted in initEnv, camera0 was never created, so the
+			// form disposes itself here instead of using it.
+			if( doNothing ){
+				this.Dispose();
+				return;
+			}
+			// Camera No 1
+			camera0.sendAddrSet();
+			camera0.selectCamera( 1 );
+			currentCamNo = 1;
+			this.setExpCompEnable( 0 );
+
+			//ID Number
+			ViscaNoText.Text = "1";
+
+			setCamSelectBtns( 1 );
+			
+			queryAll();
+		}
+
+		/// <summary>
+		/// Exits the whole process with code -1; when called off the UI thread it is marshalled
+		/// there first.
+		/// </summary>
+		public void terminate()
+		{
+			if( this.InvokeRequired ){
+				this.Invoke( new justProxy( terminate ) );
+			}
+			else{
+				System.Environment.Exit( -1 );
+			}
+		}
+	}
+}
