@@ -109,6 +109,26 @@ namespace FCB_AtoC
             port.ReadTimeout = 2000;
             // recvFunc runs on the serial port's event thread, not on the UI thread.
             port.DataReceived += new SerialDataReceivedEventHandler(recvFunc);
+            // Mono never raises DataReceived, so a background thread polls the port instead.
+            if (Type.GetType("Mono.Runtime") != null)
+            {
+                System.Threading.Thread reader = new System.Threading.Thread(() =>
+                {
+                    while (true)
+                    {
+                        if (port.IsOpen && 0 < port.BytesToRead)
+                        {
+                            recvFunc(port, null);
+                        }
+                        else
+                        {
+                            System.Threading.Thread.Sleep(10);
+                        }
+                    }
+                });
+                reader.IsBackground = true;
+                reader.Start();
+            }
         }
         /// <summary>
         /// メインフォームを設定するメソッド
@@ -1483,13 +1503,11 @@ namespace FCB_AtoC
         public void setVideoOutTypeN(int s)
         {
             this.clist.setVideoOutTypeNVal(s);
-            this.setQueryMode(QueryMode.Q_MEM);
             this.sendCmd(this.clist.VideoOutTypeN);
         }
         public void setVideoOutTypeP(int s)
         {
             this.clist.setVideoOutTypePVal(s);
-            this.setQueryMode(QueryMode.Q_MEM);
             this.sendCmd(this.clist.VideoOutTypeP);
         }
 

@@ -140,8 +140,7 @@ namespace FCB_AtoC
         public byte[] DZoomLimit2;
         public byte[] DZoomLimit3;
         /// <summary>
-        /// Frame whose byte 4 is filled by setassLimitVal. selectCamera does not rewrite its
-        /// address byte.
+        /// Frame whose byte 4 is filled by setassLimitVal.
         /// </summary>
         public byte[] assLimit;
         public byte[] BaudRate9600bps;
@@ -156,8 +155,7 @@ namespace FCB_AtoC
         public byte[] SpotLight;
 
         /// <summary>
-        /// The three gamma frames differ only in byte 4 (0, 1, 2). selectCamera does not rewrite
-        /// their address byte.
+        /// The three gamma frames differ only in byte 4 (0, 1, 2).
         /// </summary>
         public byte[] GammaNormal;
         public byte[] GammaCinemaType1;
@@ -694,8 +692,7 @@ namespace FCB_AtoC
 	            0x00,
 	            0xFF
 	        };
-	        // Bytes 4 to 7 are nibbles of a 16-bit limit set by setNearLimit. selectCamera does
-	        // not rewrite this frame's address byte, so it always keeps 0x81.
+	        // Bytes 4 to 7 are nibbles of a 16-bit limit set by setNearLimit.
 	        nearLimit = new byte[]{
 	            0x81,
 	            0x01,
@@ -933,8 +930,7 @@ namespace FCB_AtoC
 	            0x03,
 	            0xFF
 	        };
-	        // Byte 4 is written whole by setAEResponseVal, not split into nibbles. selectCamera
-	        // leaves this frame's address byte at 0x81.
+	        // Byte 4 is written whole by setAEResponseVal, not split into nibbles.
 	        AEResponse = new byte[]{
 	            0x81,
 	            0x01,
@@ -1178,7 +1174,7 @@ namespace FCB_AtoC
 	            0xFF
 	        };
 	        // Bytes 4 and 5 hold the first argument of setactIntAFVal and bytes 6 and 7 hold the
-	        // second, one nibble each. selectCamera does not rewrite this frame's address byte.
+	        // second, one nibble each.
 	        actIntAF = new byte[]{
 	            0x81,
 	            0x01,
@@ -1242,8 +1238,7 @@ namespace FCB_AtoC
 	            0xFF
 	        };
 	        // The baud-rate and video-out frames share selector 0x24. Byte 4 tells them apart:
-	        // 0x00 for baud rate and 0x70 for video out. None of these frames is readdressed by
-	        // selectCamera.
+	        // 0x00 for baud rate and 0x70 for video out.
 	        BaudRate9600bps = new byte[]{
 		        0x81,
 		        0x01,
@@ -1346,8 +1341,8 @@ namespace FCB_AtoC
         {
             // The address byte is 0x80 plus the index, so index 1 gives 0x81 and index 7 gives
             // 0x87. The cast keeps only the low 8 bits: index 127 gives 0xFF, the terminator
-            // value, and index 200 wraps to 0x48. Only the frames listed here are rewritten, and
-            // all others keep whatever header they already hold.
+            // value, and index 200 wraps to 0x48. Every frame is rewritten except ifClear and
+            // addrSet, which are broadcast.
             queryVersion[0] = (byte)(0x80+idx);
 	        queryLense[0] = (byte)(0x80+idx);
 	        queryCamera[0] = (byte)(0x80+idx);
@@ -1461,6 +1456,23 @@ namespace FCB_AtoC
 	        keyLockOn[0] = (byte)(0x80+idx);
 	        keyLockOff[0] = (byte)(0x80+idx);
 	        autoICRThreshold[0] = (byte)(0x80+idx);
+	        nearLimit[0] = (byte)(0x80+idx);
+	        AEResponse[0] = (byte)(0x80+idx);
+	        actIntAF[0] = (byte)(0x80+idx);
+	        assLimit[0] = (byte)(0x80+idx);
+	        DZoomLimit0[0] = (byte)(0x80+idx);
+	        DZoomLimit1[0] = (byte)(0x80+idx);
+	        DZoomLimit2[0] = (byte)(0x80+idx);
+	        DZoomLimit3[0] = (byte)(0x80+idx);
+	        SpotLight[0] = (byte)(0x80+idx);
+	        GammaNormal[0] = (byte)(0x80+idx);
+	        GammaCinemaType1[0] = (byte)(0x80+idx);
+	        GammaCinemaType2[0] = (byte)(0x80+idx);
+	        VideoOutTypeN[0] = (byte)(0x80+idx);
+	        VideoOutTypeP[0] = (byte)(0x80+idx);
+	        BaudRate9600bps[0] = (byte)(0x80+idx);
+	        BaudRate19200bps[0] = (byte)(0x80+idx);
+	        BaudRate38400bps[0] = (byte)(0x80+idx);
         }
 
         /*

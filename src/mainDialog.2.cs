@@ -317,6 +317,10 @@ namespace FCB_AtoC
 
     void ICRThreshText_TextChanged( Object sender, EventArgs e )
     {
+      int val;
+      if ( int.TryParse( ICRThreshText.Text, out val ) && 0 <= val && val <= 255 ) {
+        camera0.setAutoICRThreshold( val );
+      }
     }
 
   }

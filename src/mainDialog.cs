@@ -7,6 +7,27 @@ namespace FCB_AtoC
 {
 	public partial class mainDialog : System.Windows.Forms.Form
 	{
+		Camera camera0;
+		WaitDialog waitDlg;
+		InitDialog initDlg;
+		CamIDDialog camIdDlg;
+		SpotAEDialog spotAEDlg;
+		VersionDialog versionDlg;
+		FactoryDataDialog factoryDataDlg;
+		int waitTime;
+		bool[] comAvailable;
+		int cameraNum, currentModel, currentAEMode, currentCamNo;
+		bool expCompCap, doNothing;
+		uint maxZoom;
+		bool zoomBarOperating, focusBarOperating, nearLimitOperating, assLimitOperating;
+		bool irisOperating, gainOperating, shutterOperating, brightOperating, expCompOperating;
+		bool RGainOperating, BGainOperating, apertureOperating;
+		string[] irisTexts, gainTexts;
+		ShutterTexts shutterTexts;
+		ExpCompTexts expCompTexts;
+		CameraDescs camDescs;
+		CameraDesc camDesc;
+
 		/// <summary>
 		/// Sends each status query in turn with waitTime ms between them, so replies are not asked
 		/// for faster than the port can carry them. Runs on the UI thread when called from the
@@ -112,8 +133,10 @@ namespace FCB_AtoC
 			comPort.ReadTimeout = 3000;
 			comPort.Open();
 			// Drops any bytes left in the receive buffer so the probe reply is not mixed with
-			// stale data.
-			comPort.ReadExisting();
+			// stale data. Mono's ReadExisting waits out ReadTimeout when nothing is buffered.
+			if( 0 < comPort.BytesToRead ){
+				comPort.ReadExisting();
+			}
 			// Try to Access
 			byte[] cmdBuf = new byte[4] { 0x88, 0x30, 0x01, 0xff };
 			comPort.Write( cmdBuf, 0, 4 );
@@ -313,6 +336,15 @@ namespace FCB_AtoC
 				commandView.AppendText( str );
 			}
 		}
+		public void setFormatText( int s )
+		{
+			if( this.InvokeRequired ){
+				this.Invoke( new updateVal( setFormatText ), new object[] { s } );
+			}
+			else{
+				formatText.Text = ( s == 0 ) ? "NTSC" : "PAL";
+			}
+		}
 	//
 	// common stuff
 	//
@@ -332,6 +364,42 @@ namespace FCB_AtoC
 			}
 		}
 
+		private void versionMenuItem_Click(object sender, System.EventArgs e)
+		{
+			versionDlg.ShowDialog();
+		}
+		public void setCameraNum( int n )
+		{
+			if( this.InvokeRequired ){
+				this.Invoke( new updateVal( setCameraNum ), new object[] { n } );
+			}
+			else{
+				cameraNum = n;
+				RadioButton[] sel = { camSel1, camSel2, camSel3, camSel4, camSel5, camSel6, camSel7 };
+				for( int i = 0; i < sel.Length; i++ ){
+					sel[i].Enabled = ( i < n );
+				}
+			}
+		}
+		public void setCamSelectBtns( int s )
+		{
+			if( this.InvokeRequired ){
+				this.Invoke( new updateVal( setCamSelectBtns ), new object[] { s } );
+			}
+			else{
+				RadioButton[] sel = { camSel1, camSel2, camSel3, camSel4, camSel5, camSel6, camSel7 };
+				sel[s - 1].Checked = true;
+			}
+		}
+		private void camSel_Click(object sender, System.EventArgs e)
+		{
+			// camSel1 to camSel7 show their camera number "1" to "7"
+			int n = int.Parse( ((RadioButton)sender).Text );
+			camera0.selectCamera( n );
+			currentCamNo = n;
+			ViscaNoText.Text = n.ToString();
+			queryAll();
+		}
 	//
 	// zoom control
 	//
@@ -392,6 +460,57 @@ namespace FCB_AtoC
 		private void zoomSlider_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
 		{
 			zoomBarOperating = false;
+		}
+
+		private void DZoomBtn_Click(object sender, System.EventArgs e)
+		{
+			camera0.setDigitalZoom( DZoomBtn.Checked );
+			setDigitalZoomBtn( DZoomBtn.Checked );
+		}
+		private void combineBtn_Click(object sender, System.EventArgs e)
+		{
+			camera0.setCombineMode( combineBtn.Checked );
+		}
+		private void DwideBtn_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			camera0.DZoomStart( false );
+		}
+		private void DwideBtn_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			camera0.DZoomStop();
+		}
+		private void DteleBtn_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			camera0.DZoomStart( true );
+		}
+		private void DteleBtn_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			camera0.DZoomStop();
+		}
+		private void DwideSpeed_ValueChanged(object sender, System.EventArgs e)
+		{
+			camera0.setDZoomOutSpeed( (int)DwideSpeed.Value );
+		}
+		private void DteleSpeed_ValueChanged(object sender, System.EventArgs e)
+		{
+			camera0.setDZoomInSpeed( (int)DteleSpeed.Value );
+		}
+		private void DZoomLimitText_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+		{
+			int val;
+			// 13 is return
+			if( 13 == e.KeyValue && int.TryParse( DZoomLimitText.Text, out val ) ){
+				camera0.setDZLimit( val );
+			}
+		}
+		public void setDzoomLimitText( int s )
+		{
+			if( this.InvokeRequired ){
+				this.Invoke( new updateVal( setDzoomLimitText ), new object[] { s } );
+			}
+			else{
+				DZoomLimitText.Text = s.ToString();
+			}
 		}
 
 		private void dataScreenMenuItem_Click(object sender, System.EventArgs e)
@@ -620,6 +739,130 @@ namespace FCB_AtoC
 			// infiniteBtn
 			infiniteBtn.Enabled = ! s;
 		}
+		private void autoFocusOn_Click(object sender, System.EventArgs e)
+		{
+			camera0.setAutoFocus( autoFocusOn.Checked );
+			enableAFGroup( autoFocusOn.Checked );
+		}
+		private void nearBtn_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			camera0.focusStart( true );
+		}
+		private void nearBtn_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			camera0.focusStop();
+		}
+		private void farBtn_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			camera0.focusStart( false );
+		}
+		private void farBtn_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			camera0.focusStop();
+		}
+		private void nearSpeed_ValueChanged(object sender, System.EventArgs e)
+		{
+			camera0.setNearSpeed( (int)nearSpeed.Value );
+		}
+		private void farSpeed_ValueChanged(object sender, System.EventArgs e)
+		{
+			camera0.setFarSpeed( (int)farSpeed.Value );
+		}
+		private void focusSlider_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			focusBarOperating = true;
+		}
+		private void focusSlider_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			focusBarOperating = false;
+		}
+		private void focusSlider_ValueChanged(object sender, System.EventArgs e)
+		{
+			if( focusBarOperating ){
+				camera0.directFocus( focusSlider.Value );
+				setFocusVal( focusSlider.Value );
+			}
+		}
+		public void setFocusVal( int s )
+		{
+			if( this.InvokeRequired ){
+				this.Invoke( new updateVal( setFocusVal ), new object[] { s } );
+			}
+			else{
+				focusValText.Text = s.ToString();
+				if( ! focusBarOperating ){
+					focusSlider.Value = s;
+				}
+			}
+		}
+		public void setFocusRange( int s )
+		{
+			if( this.InvokeRequired ){
+				this.Invoke( new updateVal( setFocusRange ), new object[] { s } );
+			}
+			else{
+				focusSlider.SetRange( 0, s );
+			}
+		}
+		private void onePushAFBtn_Click(object sender, System.EventArgs e)
+		{
+			camera0.onePushAF();
+		}
+		private void infiniteBtn_Click(object sender, System.EventArgs e)
+		{
+			camera0.infiniteFocus();
+		}
+		private void nearLimitSlider_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			nearLimitOperating = true;
+		}
+		private void nearLimitSlider_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			nearLimitOperating = false;
+		}
+		private void nearLimitSlider_Scroll(object sender, System.EventArgs e)
+		{
+			// The bar holds the top byte of the 16 bit limit, as the reply reports it.
+			camera0.setNearLimit( nearLimitSlider.Value << 8 );
+		}
+		public void setNearLimitBtns( int s )
+		{
+			if( this.InvokeRequired ){
+				this.Invoke( new updateVal( setNearLimitBtns ), new object[] { s } );
+			}
+			else{
+				if( ! nearLimitOperating ){
+					nearLimitSlider.Value = s;
+				}
+			}
+		}
+		// hooked to both timerActivateText and timerIntervalText
+		private void timerText_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+		{
+			int active, interval;
+			if( 13 == e.KeyValue && int.TryParse( timerActivateText.Text, out active )
+				&& int.TryParse( timerIntervalText.Text, out interval ) ){
+				camera0.setactIntAF( active, interval );
+			}
+		}
+		public void setTimerActivateText( int s )
+		{
+			if( this.InvokeRequired ){
+				this.Invoke( new updateVal( setTimerActivateText ), new object[] { s } );
+			}
+			else{
+				timerActivateText.Text = s.ToString();
+			}
+		}
+		public void setTimerIntervalText( int s )
+		{
+			if( this.InvokeRequired ){
+				this.Invoke( new updateVal( setTimerIntervalText ), new object[] { s } );
+			}
+			else{
+				timerIntervalText.Text = s.ToString();
+			}
+		}
 	//
 	// AF Mode Menu
 	//
@@ -649,6 +892,31 @@ namespace FCB_AtoC
 			}
 		}
 
+		private void AFNormal_Click(object sender, System.EventArgs e)
+		{
+			camera0.setAFMode( 0 );
+			updateAFMode( 0 );
+		}
+		private void AFInterval_Click(object sender, System.EventArgs e)
+		{
+			camera0.setAFMode( 1 );
+			updateAFMode( 1 );
+		}
+		private void AFZoomTrigger_Click(object sender, System.EventArgs e)
+		{
+			camera0.setAFMode( 2 );
+			updateAFMode( 2 );
+		}
+		private void AFSensLowMenuItem_Click(object sender, System.EventArgs e)
+		{
+			if( ((ToolStripMenuItem)sender).Checked ){
+				camera0.setAFSens( 1 );
+			}
+			else{
+				camera0.setAFSens( 0 );
+			}
+			((ToolStripMenuItem)sender).Checked = ! ((ToolStripMenuItem)sender).Checked;
+		}
 	//
 	// AE Mode menu
 	//
@@ -813,6 +1081,246 @@ namespace FCB_AtoC
 				}
 			}
 		}
+		public void setIrisBtns( int val )
+		{
+			if( this.InvokeRequired ){
+				this.Invoke( new updateVal( setIrisBtns ), new object[] { val } );
+			}
+			else{
+				irisText.Text = irisTexts[val];
+				if( ! irisOperating ){
+					irisBar.Value = val;
+				}
+			}
+		}
+		private void irisOpenBtn_Click(object sender, System.EventArgs e)
+		{
+			camera0.irisUp();
+		}
+		private void irisCloseBtn_Click(object sender, System.EventArgs e)
+		{
+			camera0.irisDown();
+		}
+		private void irisBar_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			irisOperating = true;
+		}
+		private void irisBar_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			irisOperating = false;
+		}
+		private void irisBar_ValueChanged(object sender, System.EventArgs e)
+		{
+			// As with zoomSlider, only a drag sends; setIrisBtns then shows the text only.
+			if( irisOperating ){
+				camera0.directIris( irisBar.Value );
+				setIrisBtns( irisBar.Value );
+			}
+		}
+		public void setGainBtns( int val )
+		{
+			if( this.InvokeRequired ){
+				this.Invoke( new updateVal( setGainBtns ), new object[] { val } );
+			}
+			else{
+				gainText.Text = gainTexts[val];
+				if( ! gainOperating ){
+					gainBar.Value = val;
+				}
+			}
+		}
+		private void gainHighBtn_Click(object sender, System.EventArgs e)
+		{
+			camera0.gainUp();
+		}
+		private void gainLowBtn_Click(object sender, System.EventArgs e)
+		{
+			camera0.gainDown();
+		}
+		private void gainBar_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			gainOperating = true;
+		}
+		private void gainBar_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			gainOperating = false;
+		}
+		private void gainBar_ValueChanged(object sender, System.EventArgs e)
+		{
+			if( gainOperating ){
+				camera0.directGain( gainBar.Value );
+				setGainBtns( gainBar.Value );
+			}
+		}
+		public void setShutterBtns( int val )
+		{
+			if( this.InvokeRequired ){
+				this.Invoke( new updateVal( setShutterBtns ), new object[] { val } );
+			}
+			else{
+				shutterText.Text = camera0.NTSCFormat ? shutterTexts.NTSC[val] : shutterTexts.PAL[val];
+				if( ! shutterOperating ){
+					shutterBar.Value = val;
+				}
+			}
+		}
+		private void shutterFastBtn_Click(object sender, System.EventArgs e)
+		{
+			camera0.shutterUp();
+		}
+		private void shutterSlowBtn_Click(object sender, System.EventArgs e)
+		{
+			camera0.shutterDown();
+		}
+		private void shutterBar_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			shutterOperating = true;
+		}
+		private void shutterBar_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			shutterOperating = false;
+		}
+		private void shutterBar_ValueChanged(object sender, System.EventArgs e)
+		{
+			if( shutterOperating ){
+				camera0.directShutter( shutterBar.Value );
+				setShutterBtns( shutterBar.Value );
+			}
+		}
+		public void setBrightBtns( int val )
+		{
+			if( this.InvokeRequired ){
+				this.Invoke( new updateVal( setBrightBtns ), new object[] { val } );
+			}
+			else{
+				brightText.Text = val.ToString();
+				if( ! brightOperating ){
+					brightBar.Value = val;
+				}
+			}
+		}
+		private void brightUpBtn_Click(object sender, System.EventArgs e)
+		{
+			camera0.brightUp();
+		}
+		private void brightDownBtn_Click(object sender, System.EventArgs e)
+		{
+			camera0.brightDown();
+		}
+		private void brightBar_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			brightOperating = true;
+		}
+		private void brightBar_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			brightOperating = false;
+		}
+		private void brightBar_ValueChanged(object sender, System.EventArgs e)
+		{
+			if( brightOperating ){
+				camera0.directBright( brightBar.Value );
+				setBrightBtns( brightBar.Value );
+			}
+		}
+		public void setAutoSlowShutterBtn( int s )
+		{
+			if( this.InvokeRequired ){
+				this.Invoke( new updateVal( setAutoSlowShutterBtn ), new object[] { s } );
+			}
+			else{
+				autoSlowShtterBtn.Checked = ( s != 0 );
+			}
+		}
+		private void autoSlowShtterBtn_Click(object sender, System.EventArgs e)
+		{
+			camera0.slowShutter( autoSlowShtterBtn.Checked );
+		}
+		public void setBackLightBtn( int s )
+		{
+			if( this.InvokeRequired ){
+				this.Invoke( new updateVal( setBackLightBtn ), new object[] { s } );
+			}
+			else{
+				backLightBtn.Checked = ( s != 0 );
+			}
+		}
+		private void backLightBtn_Click(object sender, System.EventArgs e)
+		{
+			camera0.backLightEnable( backLightBtn.Checked );
+		}
+		private void AEResponseUpDown_ValueChanged(object sender, System.EventArgs e)
+		{
+			camera0.setAEResponse( (int)AEResponseUpDown.Value );
+		}
+	//
+	// exposure compensation
+	//
+		public void setExpCompEnable( int s )
+		{
+			if( this.InvokeRequired ){
+				this.Invoke( new updateVal( setExpCompEnable ), new object[] { s } );
+			}
+			else{
+				expCompBtn.Checked = ( s != 0 );
+				setExpCompState( expCompBtn.Enabled ? 1 : 0 );
+			}
+		}
+		public void setExpCompCaps( bool s )
+		{
+			if( this.InvokeRequired ){
+				this.Invoke( new setBtn( setExpCompCaps ), new object[] { s } );
+			}
+			else{
+				expCompCap = s;
+				if( ! s ){
+					expCompBtn.Enabled = false;
+					expCompText.Enabled = false;
+					expCompUpBtn.Enabled = false;
+					expCompDownBtn.Enabled = false;
+					expCompBar.Enabled = false;
+				}
+			}
+		}
+		public void setExpCompBtns( int val )
+		{
+			if( this.InvokeRequired ){
+				this.Invoke( new updateVal( setExpCompBtns ), new object[] { val } );
+			}
+			else{
+				expCompText.Text = expCompTexts.texts[val];
+				if( ! expCompOperating ){
+					expCompBar.Value = val;
+				}
+			}
+		}
+		private void expCompBtn_Click(object sender, System.EventArgs e)
+		{
+			camera0.expCompEnable( expCompBtn.Checked );
+			setExpCompState( 1 );
+		}
+		private void expCompUpBtn_Click(object sender, System.EventArgs e)
+		{
+			camera0.expCompUp();
+		}
+		private void expCompDownBtn_Click(object sender, System.EventArgs e)
+		{
+			camera0.expCompDown();
+		}
+		private void expCompBar_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			expCompOperating = true;
+		}
+		private void expCompBar_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			expCompOperating = false;
+		}
+		private void expCompBar_ValueChanged(object sender, System.EventArgs e)
+		{
+			if( expCompOperating ){
+				camera0.directExpComp( expCompBar.Value );
+				setExpCompBtns( expCompBar.Value );
+			}
+		}
     //
     // WB Mode menu
     //
@@ -870,6 +1378,113 @@ namespace FCB_AtoC
 					BGainBar.Enabled = true;
 					break;
 				}
+			}
+		}
+		private void onePushTriggerBtn_Click(object sender, System.EventArgs e)
+		{
+			camera0.onePushWBTrigger();
+		}
+		public void setRGainBtns( int val )
+		{
+			if( this.InvokeRequired ){
+				this.Invoke( new updateVal( setRGainBtns ), new object[] { val } );
+			}
+			else{
+				RGainText.Text = val.ToString();
+				if( ! RGainOperating ){
+					RGainBar.Value = val;
+				}
+			}
+		}
+		private void RGainUpBtn_Click(object sender, System.EventArgs e)
+		{
+			camera0.RGainUp();
+		}
+		private void RGainDownBtn_Click(object sender, System.EventArgs e)
+		{
+			camera0.RGainDown();
+		}
+		private void RGainBar_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			RGainOperating = true;
+		}
+		private void RGainBar_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			RGainOperating = false;
+		}
+		private void RGainBar_ValueChanged(object sender, System.EventArgs e)
+		{
+			if( RGainOperating ){
+				camera0.diectRGain( RGainBar.Value );
+				setRGainBtns( RGainBar.Value );
+			}
+		}
+		public void setBGainBtns( int val )
+		{
+			if( this.InvokeRequired ){
+				this.Invoke( new updateVal( setBGainBtns ), new object[] { val } );
+			}
+			else{
+				BGainText.Text = val.ToString();
+				if( ! BGainOperating ){
+					BGainBar.Value = val;
+				}
+			}
+		}
+		private void BGainUpBtn_Click(object sender, System.EventArgs e)
+		{
+			camera0.BGainUp();
+		}
+		private void BGainDownBtn_Click(object sender, System.EventArgs e)
+		{
+			camera0.BGainDown();
+		}
+		private void BGainBar_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			BGainOperating = true;
+		}
+		private void BGainBar_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			BGainOperating = false;
+		}
+		private void BGainBar_ValueChanged(object sender, System.EventArgs e)
+		{
+			if( BGainOperating ){
+				camera0.diectBGain( BGainBar.Value );
+				setBGainBtns( BGainBar.Value );
+			}
+		}
+		private void resetGainBtn_Click(object sender, System.EventArgs e)
+		{
+			camera0.resetRGain();
+			camera0.resetBGain();
+		}
+	//
+	// aperture
+	//
+		public void setApertureBtns( int val )
+		{
+			if( this.InvokeRequired ){
+				this.Invoke( new updateVal( setApertureBtns ), new object[] { val } );
+			}
+			else{
+				if( ! apertureOperating ){
+					apertureBar.Value = val;
+				}
+			}
+		}
+		private void apertureBar_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			apertureOperating = true;
+		}
+		private void apertureBar_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			apertureOperating = false;
+		}
+		private void apertureBar_ValueChanged(object sender, System.EventArgs e)
+		{
+			if( apertureOperating ){
+				camera0.directAperture( apertureBar.Value );
 			}
 		}
 		public void setAutoFocusBtn( bool s )
@@ -937,6 +1552,15 @@ namespace FCB_AtoC
 				camIdDlg.setCamIDText( s );
 			}
 		}
+		public void setCamIDText( uint s )
+		{
+			if( this.InvokeRequired ){
+				this.Invoke( new updateUVal( setCamIDText ), new object[] { s } );
+			}
+			else{
+				camIDText.Text = s.ToString( "X4" );
+			}
+		}
 		private void iDWriteMenuItem_Click(object sender, System.EventArgs e)
 		{
 			camIdDlg.ShowDialog();
@@ -965,6 +1589,39 @@ namespace FCB_AtoC
 		private void compScanMenuItem_Click(object sender, System.EventArgs e)
 		{
 			camera0.compScan();
+		}
+		public void setMemBtns( uint s )
+		{
+			if( this.InvokeRequired ){
+				this.Invoke( new updateUVal( setMemBtns ), new object[] { s } );
+			}
+			else{
+				memDataText.Text = s.ToString( "X4" );
+			}
+		}
+		private void memWriteBtn_Click(object sender, System.EventArgs e)
+		{
+			int addr, data;
+			if( int.TryParse( memAddrText.Text, System.Globalization.NumberStyles.HexNumber, null, out addr )
+				&& int.TryParse( memDataText.Text, System.Globalization.NumberStyles.HexNumber, null, out data ) ){
+				camera0.memWrite( addr, data );
+			}
+		}
+		private void memReadBtn_Click(object sender, System.EventArgs e)
+		{
+			int addr;
+			if( int.TryParse( memAddrText.Text, System.Globalization.NumberStyles.HexNumber, null, out addr ) ){
+				camera0.memRead( addr );
+			}
+		}
+		private void videoOutUpDown_ValueChanged(object sender, System.EventArgs e)
+		{
+			if( camera0.NTSCFormat ){
+				camera0.setVideoOutTypeN( (int)videoOutUpDown.Value );
+			}
+			else{
+				camera0.setVideoOutTypeP( (int)videoOutUpDown.Value );
+			}
 		}
 	//
 	// Picture menu
@@ -1083,9 +1740,28 @@ namespace FCB_AtoC
 			camera0.Gamma( 2 );
 			setgammaBtns( 2 );
 		}
+		private void autoICRBtn_Click(object sender, System.EventArgs e)
+		{
+			camera0.setAutoICRMode( autoICRBtn.Checked );
+		}
+		private void ICRBtn_Click(object sender, System.EventArgs e)
+		{
+			camera0.setICRMode( ICRBtn.Checked );
+		}
 	//
 	// for focus
 	//
+		public void setassLimitBtns( int s )
+		{
+			if( this.InvokeRequired ){
+				this.Invoke( new updateVal( setassLimitBtns ), new object[] { s } );
+			}
+			else{
+				if( ! assLimitOperating ){
+					assLimitSlider.Value = s;
+				}
+			}
+		}
 		private void assLimitSlider_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
 		{
 			assLimitOperating = true;

@@ -1,0 +1,74 @@
+using System;
+using System.Windows.Forms;
+
+namespace FCB_AtoC
+{
+    /// <summary>
+    /// Turns spot AE on or off and sets its position (X and Y, 0 to 15). Reused: closing hides it.
+    /// </summary>
+    public partial class SpotAEDialog : Form
+    {
+        private Camera camera;
+
+        public SpotAEDialog()
+        {
+            InitializeComponent();
+        }
+
+        public void setCamera(Camera c)
+        {
+            camera = c;
+        }
+
+        /// <summary>
+        /// Shows the camera's spot position. The serial reader thread calls it.
+        /// </summary>
+        public void activateSpot(int ix, int iy)
+        {
+            // InvokeRequired is false while no handle exists, and then the boxes may be set here.
+            if (InvokeRequired)
+            {
+                Invoke(new Action<int, int>(activateSpot), ix, iy);
+            }
+            else
+            {
+                xVal.Value = Math.Max(0, Math.Min(15, ix));
+                yVal.Value = Math.Max(0, Math.Min(15, iy));
+            }
+        }
+
+        /// <summary>
+        /// Shows whether spot AE is on. The serial reader thread calls it.
+        /// </summary>
+        public void setSpotEnable(bool s)
+        {
+            if (InvokeRequired)
+            {
+                Invoke(new Action<bool>(setSpotEnable), s);
+            }
+            else
+            {
+                spotAEBox.Checked = s;
+            }
+        }
+
+        private void spotAEBox_Click(object sender, EventArgs e)
+        {
+            camera.spotAE(spotAEBox.Checked);
+        }
+
+        private void setBtn_Click(object sender, EventArgs e)
+        {
+            camera.AESpot((int)xVal.Value, (int)yVal.Value);
+        }
+
+        private void SpotAEDialog_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            if (e.CloseReason == CloseReason.UserClosing)
+            {
+                e.Cancel = true;
+                Hide();
+            }
+        }
+    }
+}
