@@ -32,8 +32,8 @@ namespace FCB_AtoC
             }
             else
             {
-                xVal.Value = Math.Max(0, Math.Min(15, ix));
-                yVal.Value = Math.Max(0, Math.Min(15, iy));
+                xVal.Value = ix;
+                yVal.Value = iy;
             }
         }
 

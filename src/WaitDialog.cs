@@ -21,11 +21,11 @@ namespace FCB_AtoC
         }
 
         /// <summary>
-        /// Shows the wait in ms, held to the range 0 to 1000.
+        /// Shows the wait in ms.
         /// </summary>
         public void setVal(int s)
         {
-            waitVal.Value = Math.Max(0, Math.Min(1000, s));
+            waitVal.Value = s;
         }
 
         private void okBtn_Click(object sender, EventArgs e)
