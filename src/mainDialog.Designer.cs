@@ -990,6 +990,9 @@ namespace FCB_AtoC
 			// nearLimitSlider
 			// 
 			this.nearLimitSlider.Location = new System.Drawing.Point(92, 128);
+			this.nearLimitSlider.Maximum = 192;
+			this.nearLimitSlider.Minimum = 16;
+			this.nearLimitSlider.Value = 16;
 			this.nearLimitSlider.TickStyle = System.Windows.Forms.TickStyle.None;
 			this.nearLimitSlider.Name = "nearLimitSlider";
 			this.nearLimitSlider.Size = new System.Drawing.Size(280, 45);
