@@ -180,8 +180,12 @@ namespace FCB_AtoC
 			// Zoom
 			wideSpeed.Value = 4;
 			teleSpeed.Value = 4;
+			DwideSpeed.Value = 4;
+			DteleSpeed.Value = 4;
 			zoomBarOperating = false;
 			// Focus
+			nearSpeed.Value = 4;
+			farSpeed.Value = 4;
 			focusBarOperating = false;
 			// These start true, unlike the other operating flags.
 			nearLimitOperating = true;
