@@ -41,10 +41,10 @@ namespace FCB_AtoC
 			camera0.getLenseInfo();
 			System.Threading.Thread.Sleep( waitTime );
 
-			camera0.getCameraInfo();
+			camera0.getMiscInfo();
 			System.Threading.Thread.Sleep( waitTime );
 
-			camera0.getMiscInfo();
+			camera0.getCameraInfo();
 			System.Threading.Thread.Sleep( waitTime );
 
 			camera0.getExtensionInfo();
