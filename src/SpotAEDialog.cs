@@ -13,6 +13,9 @@ namespace FCB_AtoC
         public SpotAEDialog()
         {
             InitializeComponent();
+            // The serial reader thread reaches this dialog before it is first shown; with a handle
+            // made here, InvokeRequired sends those calls to the UI thread.
+            CreateHandle();
         }
 
         public void setCamera(Camera c)
@@ -25,7 +28,6 @@ namespace FCB_AtoC
         /// </summary>
         public void activateSpot(int ix, int iy)
         {
-            // InvokeRequired is false while no handle exists, and then the boxes may be set here.
             if (InvokeRequired)
             {
                 Invoke(new Action<int, int>(activateSpot), ix, iy);
