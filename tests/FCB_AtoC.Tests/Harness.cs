@@ -50,6 +50,18 @@ namespace FCB_AtoC.Tests
             Until(() => false, ms);
         }
 
+        /// <summary>Answers the modal dialog of type T once it shows, from a timer of the message loop.</summary>
+        public static void Answer<T>(Action<T> act) where T : Form
+        {
+            var t = new System.Windows.Forms.Timer { Interval = 50 };
+            t.Tick += (o, e) =>
+            {
+                foreach (Form f in Application.OpenForms)
+                    if (f is T && f.Visible) { t.Dispose(); act((T)f); return; }
+            };
+            t.Start();
+        }
+
         public static T Get<T>(object owner, string name)
         {
             return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
@@ -99,7 +111,6 @@ namespace FCB_AtoC.Tests
         public readonly StandInCamera Cam;
         public readonly mainDialog Dlg;
         readonly string dir, oldDir;
-        readonly System.Windows.Forms.Timer answerer = new System.Windows.Forms.Timer();
 
         public Session(int cameras = 1, int model = 0x50, bool pal = false, bool silent = false,
             DialogResult notConnected = DialogResult.Ignore, Action<Form> onInit = null, string port = "COM1",
@@ -113,28 +124,14 @@ namespace FCB_AtoC.Tests
             Cam.Log = null;
             setup?.Invoke(Cam.Cams[0]);
             Cam.Start(port);
-            answerer.Interval = 50;
-            answerer.Tick += (s, e) =>
+            Ui.Answer<InitDialog>(f =>
             {
-                foreach (Form f in Application.OpenForms)
-                {
-                    if (f is InitDialog && f.Visible)
-                    {
-                        onInit?.Invoke(f);
-                        Ui.Get<Button>(f, "okBtn").PerformClick();
-                        return;
-                    }
-                    if (f is NotConnectDialog && f.Visible)
-                    {
-                        Ui.Get<Button>(f, notConnected == DialogResult.Abort ? "abortBtn" : "ignoreBtn").PerformClick();
-                        return;
-                    }
-                }
-            };
-            answerer.Start();
+                onInit?.Invoke(f);
+                Ui.Get<Button>(f, "okBtn").PerformClick();
+            });
+            if (silent) Ui.Answer<NotConnectDialog>(f => Ui.Get<Button>(f, notConnected == DialogResult.Abort ? "abortBtn" : "ignoreBtn").PerformClick());
             Dlg = new mainDialog();
             Dlg.Show();
-            answerer.Stop();
             if (!silent && !Dlg.IsDisposed)
             {
                 Assert.True(Ui.Until(() => C<TextBox>("modelText").Text != "" && C<TextBox>("focusValText").Text != ""), "the window never filled");
@@ -178,7 +175,6 @@ namespace FCB_AtoC.Tests
 
         public void Dispose()
         {
-            answerer.Dispose();
             if (!Dlg.IsDisposed)
             {
                 C<System.Windows.Forms.Timer>("queryTimer").Stop();

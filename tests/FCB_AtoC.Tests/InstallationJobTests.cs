@@ -9,17 +9,6 @@ namespace FCB_AtoC.Tests
     {
         static readonly string NL = Environment.NewLine;
 
-        static void Answer<T>(Action<T> act) where T : Form
-        {
-            var t = new Timer { Interval = 50 };
-            t.Tick += (o, e) =>
-            {
-                foreach (Form f in Application.OpenForms)
-                    if (f is T && f.Visible) { t.Dispose(); act((T)f); return; }
-            };
-            t.Start();
-        }
-
         [Fact]
         public void PictureMenuSetsTheCameraAndItsItemsShowIt()
         {
@@ -75,13 +64,13 @@ namespace FCB_AtoC.Tests
                 using (var s = new Session())
                 {
                     var item = s.C<ToolStripMenuItem>("iDWriteMenuItem");
-                    Answer<CamIDDialog>(d => { Ui.Get<TextBox>(d, "idText").Text = "BEEF"; Ui.Get<Button>(d, "okBtn").PerformClick(); });
+                    Ui.Answer<CamIDDialog>(d => { Ui.Get<TextBox>(d, "idText").Text = "BEEF"; Ui.Get<Button>(d, "okBtn").PerformClick(); });
                     item.PerformClick();
                     Assert.True(s.Shows("camIDText", "BEEF"));
                     Assert.Equal(0xBEEF, s.State.CamId);
 
                     string sent = s.Sent;
-                    Answer<CamIDDialog>(d => { Ui.Get<TextBox>(d, "idText").Text = "1234"; Ui.Get<Button>(d, "cancelBtn").PerformClick(); });
+                    Ui.Answer<CamIDDialog>(d => { Ui.Get<TextBox>(d, "idText").Text = "1234"; Ui.Get<Button>(d, "cancelBtn").PerformClick(); });
                     item.PerformClick();
                     s.Quiet();
                     Assert.Equal(sent, s.Sent);
@@ -304,7 +293,7 @@ namespace FCB_AtoC.Tests
                 using (var s = new Session())
                 {
                     string shown = null;
-                    Answer<VersionDialog>(d => { shown = Ui.Get<Label>(d, "versionLabel").Text; Ui.Get<Button>(d, "okBtn").PerformClick(); });
+                    Ui.Answer<VersionDialog>(d => { shown = Ui.Get<Label>(d, "versionLabel").Text; Ui.Get<Button>(d, "okBtn").PerformClick(); });
                     s.C<ToolStripMenuItem>("versionMenuItem").PerformClick();
                     Assert.StartsWith("FCB_AtoC", shown);
                 }
