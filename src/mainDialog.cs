@@ -675,8 +675,8 @@ namespace FCB_AtoC
 		}
 		/// <summary>
 		/// Turns a string of hex digit pairs into bytes, ignoring one trailing newline. Returns
-		/// null for an empty string or an odd digit count. Example: "8101040002FF" gives 6 bytes,
-		/// 0x81 0x01 0x04 0x00 0x02 0xFF.
+		/// null for an empty string, an odd digit count or a character that is not a hex digit.
+		/// Example: "8101040002FF" gives 6 bytes, 0x81 0x01 0x04 0x00 0x02 0xFF.
 		/// </summary>
 		byte[] strToBytes( String s )
 		{
@@ -694,6 +694,9 @@ namespace FCB_AtoC
 		  byte[] rtn = new byte[byteNum];
 		  for( i = 0; i < byteNum; i++ ){
 			  subStr = s.Substring( i * 2, 2 );
+			  if( ! Uri.IsHexDigit( subStr[0] ) || ! Uri.IsHexDigit( subStr[1] ) ){
+				  return null;
+			  }
 			  rtn[i] = strToByte( subStr );
 		  }
 		  return rtn;
