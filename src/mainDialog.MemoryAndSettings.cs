@@ -4,7 +4,6 @@ using System.Windows.Forms;
 
 namespace FCB_AtoC
 {
-	using System;
 	//==============================================================================================================================================
 	//
 	public partial class mainDialog : System.Windows.Forms.Form
@@ -135,10 +134,7 @@ namespace FCB_AtoC
       // When called from a non-UI thread, this re-invokes itself on the UI thread with the value
       // boxed into a one-element argument array. On the UI thread it does nothing else.
       if ( InvokeRequired == true ) {
-        updateVal d = new updateVal( setTitleDisplayBtns );
-        Object[]	arg = new Object[1];
-        arg[0] = s;
-        Invoke( d, arg );
+        Invoke( new updateVal( setTitleDisplayBtns ), new Object[] { s } );
       }
     }
 
@@ -210,10 +206,7 @@ namespace FCB_AtoC
       // Serial responses may arrive on a worker thread, so the call is marshalled to the UI thread
       // before any control is touched.
       if ( InvokeRequired == true ) {
-        updateVal d = new updateVal( setCameraCap );
-        Object[]	arg = new Object[1];
-        arg[0] = ModelID;
-        Invoke( d, arg );
+        Invoke( new updateVal( setCameraCap ), new Object[] { ModelID } );
       } else {
         // Controls are rebuilt only when the model changes, so repeated reports of the same model
         // leave user-adjusted ranges and visibility alone.
@@ -263,10 +256,7 @@ namespace FCB_AtoC
     public void setKeyLockBtn( int s )
     {
       if ( InvokeRequired == true ) {
-        updateVal d = new updateVal( setKeyLockBtn );
-        Object[]	arg = new Object[1];
-        arg[0] = s;
-        Invoke( d, arg );
+        Invoke( new updateVal( setKeyLockBtn ), new Object[] { s } );
       } else {
         // Zero clears the checkbox and any other value sets it. Changing Checked from code does
         // not raise the Click handler below, so no key-lock command is sent back to the camera.
