@@ -220,11 +220,11 @@ namespace FCB_AtoC
 			irisBar.SetRange( 0, 17 );
 			// One label per iris bar position, 0 to 17, so the array length must stay one more
 			// than the bar maximum.
-			irisTexts = (string[])new string[18] { "Close", "F26", "F22", "F19", "F16", "F14", "F11", "F9.6", "F8", "F6.8", "F5.6", "F4.8", "F4", "F3.4", "F2.8", "F2.4", "F2", "F1.8" };
+			irisTexts = new string[18] { "Close", "F26", "F22", "F19", "F16", "F14", "F11", "F9.6", "F8", "F6.8", "F5.6", "F4.8", "F4", "F3.4", "F2.8", "F2.4", "F2", "F1.8" };
 			// gainBar
 			gainBar.SetRange( 0, 7 );
 			// One label per gain bar position, 0 to 7.
-			gainTexts =   (string[])new string[8] { "-3dB", "0dB", "3dB", "6dB", "9dB", "12dB", "15dB", "18dB" };
+			gainTexts = new string[8] { "-3dB", "0dB", "3dB", "6dB", "9dB", "12dB", "15dB", "18dB" };
 			// shutterBar
 			shutterBar.SetRange( 0, 21 );
 			shutterTexts = new ShutterTexts();
@@ -442,7 +442,7 @@ namespace FCB_AtoC
 			// Only a drag by the operator sends a zoom command; the programmatic update in
 			// updateZoomVal does not, since zoomBarOperating is false then.
 			if( zoomBarOperating ){
-				camera0.directZoom( (int)zoomSlider.Value );
+				camera0.directZoom( zoomSlider.Value );
 			}
 		}
 		
@@ -532,7 +532,7 @@ namespace FCB_AtoC
 		public void setDigitalZoomBtn( bool s )
 		{
 			if( this.InvokeRequired ){
-				this.Invoke( new setBtn( setDigitalZoomBtn ), new object[] { (bool)s } );
+				this.Invoke( new setBtn( setDigitalZoomBtn ), new object[] { s } );
 			}
 			else{
 				zoomSlider.SetRange( 0, (int)maxZoom );
@@ -541,7 +541,7 @@ namespace FCB_AtoC
 		public void setDisplayBtn( bool s )
 		{
 			if( this.InvokeRequired ){
-				this.Invoke( new setBtn( setDisplayBtn ), new object[] { (bool)s } );
+				this.Invoke( new setBtn( setDisplayBtn ), new object[] { s } );
 			}
 		}
 		public void setLockBtns( int s )
@@ -1553,7 +1553,7 @@ namespace FCB_AtoC
 		public void setCamID( uint s )
 		{
 			if( this.InvokeRequired ){
-				this.Invoke( new updateUVal( setCamID ), new object[] {(uint)s} );
+				this.Invoke( new updateUVal( setCamID ), new object[] { s } );
 			}
 			else{
 				camIdDlg.setCamIDText( s );
@@ -1781,8 +1781,7 @@ namespace FCB_AtoC
 
 		private void assLimitSlider_Scroll(object sender, System.EventArgs e)
 		{
-			int val = (int)((TrackBar)sender).Value;
-			camera0.setassLimit( val );		
+			camera0.setassLimit( ((TrackBar)sender).Value );
 		}
 
 		public void setAESpot( int ix, int iy )
