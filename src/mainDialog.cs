@@ -502,8 +502,7 @@ namespace FCB_AtoC
 		private void DZoomLimitText_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
 		{
 			int val;
-			// 13 is return
-			if( 13 == e.KeyValue && int.TryParse( DZoomLimitText.Text, out val ) ){
+			if( Keys.Return == e.KeyCode && int.TryParse( DZoomLimitText.Text, out val ) ){
 				camera0.setDZLimit( val );
 			}
 		}
@@ -703,9 +702,8 @@ namespace FCB_AtoC
 		}
 		private void directCommandBox_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
 		{
-			switch( e.KeyValue ){
-			// return
-			case 13:
+			switch( e.KeyCode ){
+			case Keys.Return:
 				byte[] buf;
 				// The box is cleared only after a successful parse, so a mistyped command stays
 				// for editing.
@@ -714,8 +712,7 @@ namespace FCB_AtoC
 					((TextBox)sender).Text = "";
 				}
 				break;
-			// escape
-			case 27:
+			case Keys.Escape:
 				((TextBox)sender).Text = "";
 				break;
 			}
@@ -847,7 +844,7 @@ namespace FCB_AtoC
 		private void timerText_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
 		{
 			int active, interval;
-			if( 13 == e.KeyValue && int.TryParse( timerActivateText.Text, out active )
+			if( Keys.Return == e.KeyCode && int.TryParse( timerActivateText.Text, out active )
 				&& int.TryParse( timerIntervalText.Text, out interval ) ){
 				camera0.setactIntAF( active, interval );
 			}
