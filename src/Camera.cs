@@ -214,7 +214,6 @@ namespace FCB_AtoC
             int reslen = 0;
             int val, val2;
             uint lval;
-            int temp;
             bool endflag = false;
 
             while (!endflag)
@@ -270,7 +269,7 @@ namespace FCB_AtoC
                             lval = (uint)(recvBuffer[2] << 12);
                             lval += (uint)(recvBuffer[3] << 8);
                             lval += (uint)(recvBuffer[4] << 4);
-                            lval += (uint)(recvBuffer[5]);
+                            lval += recvBuffer[5];
                             mainDlg.setMemBtns(lval);
                         }
                     }
@@ -321,13 +320,13 @@ namespace FCB_AtoC
                                 mainDlg.setPictureFlipBtn(true);
                             }
 
-                            val = recvBuffer[8] & (0xF);
-                            val2 = recvBuffer[9] & (0xF);
+                            val = recvBuffer[8] & 0xF;
+                            val2 = recvBuffer[9] & 0xF;
                             mainDlg.setAESpot(val, val2);
 
-                            val = recvBuffer[13] & (0xF);
+                            val = recvBuffer[13] & 0xF;
                             mainDlg.setassLimitBtns(val);
-                            val = recvBuffer[14] & (0xF);
+                            val = recvBuffer[14] & 0xF;
                             mainDlg.setDzoomLimitText(val);
                         }
                     }
@@ -387,7 +386,7 @@ namespace FCB_AtoC
 
 
                             /* effect */
-                            val = recvBuffer[5] & (0xF);
+                            val = recvBuffer[5] & 0xF;
                             // Effect codes 0, 2 and 4 map to button indexes 0, 1 and 2. Any other
                             // code leaves the effect buttons unchanged.
                             switch (val)
@@ -404,7 +403,7 @@ namespace FCB_AtoC
                             }
 
                             /* gamma */
-                            val = recvBuffer[6] & (0xF);
+                            val = recvBuffer[6] & 0xF;
                             switch (val)
                             {
                             case 0:
@@ -429,7 +428,7 @@ namespace FCB_AtoC
                             mainDlg.setCamIDText(lval);
 
                             /* Format */
-                            val = recvBuffer[12] & (0x1);
+                            val = recvBuffer[12] & 0x1;
                             // Only bit 0 of byte 12 is used. NTSCFormat is set from this reply
                             // every time the misc query is answered, so it stays unset until the
                             // first such reply arrives.
@@ -530,10 +529,8 @@ namespace FCB_AtoC
                             val += recvBuffer[5];
                             mainDlg.updateZoomVal(val);
 
-                            temp = (recvBuffer[13] & 0x18) >> 3;
-                            temp = (recvBuffer[13] & 0x4) >> 2;
-                            temp = recvBuffer[13] & 0x1;
-                            if (temp == 0)
+                            val = recvBuffer[13] & 0x1;
+                            if (val == 0)
                             {
                                 mainDlg.setAutoFocusBtn(false);
                             }

@@ -13,7 +13,7 @@ namespace FCB_AtoC
         private int numItems;
         public QueryQueue()
         {
-            queries = (new Camera.QueryMode[maxItems]);
+            queries = new Camera.QueryMode[maxItems];
             numItems = 0;
         }
 
