@@ -46,11 +46,11 @@ namespace FCB_AtoC
 			this.AESpotMenu = new System.Windows.Forms.ToolStripMenuItem();
 			this.WBMenu = new System.Windows.Forms.ToolStripMenuItem();
 			this.WBAutoMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-			this.BWIndoorMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-			this.BWOutdoorMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-			this.BWOnePushWBMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-			this.BWATWMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-			this.BWManualWBMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+			this.WBIndoorMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+			this.WBOutdoorMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+			this.WBOnePushMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+			this.WBATWMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+			this.WBManualMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.pictureMenu = new System.Windows.Forms.ToolStripMenuItem();
 			this.pictureFlipMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.lRReverseMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -376,11 +376,11 @@ namespace FCB_AtoC
 			// 
 			this.WBMenu.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
 				this.WBAutoMenuItem,
-				this.BWIndoorMenuItem,
-				this.BWOutdoorMenuItem,
-				this.BWOnePushWBMenuItem,
-				this.BWATWMenuItem,
-				this.BWManualWBMenuItem});
+				this.WBIndoorMenuItem,
+				this.WBOutdoorMenuItem,
+				this.WBOnePushMenuItem,
+				this.WBATWMenuItem,
+				this.WBManualMenuItem});
 			this.WBMenu.Name = "WBMenu";
 			this.WBMenu.Text = "WB";
 			// 
@@ -390,35 +390,35 @@ namespace FCB_AtoC
 			this.WBAutoMenuItem.Text = "Auto";
 			this.WBAutoMenuItem.Click += new System.EventHandler(this.WBAutoMenuItem_Click);
 			// 
-			// BWIndoorMenuItem
+			// WBIndoorMenuItem
 			// 
-			this.BWIndoorMenuItem.Name = "BWIndoorMenuItem";
-			this.BWIndoorMenuItem.Text = "Indoor";
-			this.BWIndoorMenuItem.Click += new System.EventHandler(this.BWIndoorMenuItem_Click);
+			this.WBIndoorMenuItem.Name = "WBIndoorMenuItem";
+			this.WBIndoorMenuItem.Text = "Indoor";
+			this.WBIndoorMenuItem.Click += new System.EventHandler(this.WBIndoorMenuItem_Click);
 			// 
-			// BWOutdoorMenuItem
+			// WBOutdoorMenuItem
 			// 
-			this.BWOutdoorMenuItem.Name = "BWOutdoorMenuItem";
-			this.BWOutdoorMenuItem.Text = "Outdoor";
-			this.BWOutdoorMenuItem.Click += new System.EventHandler(this.BWOutdoorMenuItem_Click);
+			this.WBOutdoorMenuItem.Name = "WBOutdoorMenuItem";
+			this.WBOutdoorMenuItem.Text = "Outdoor";
+			this.WBOutdoorMenuItem.Click += new System.EventHandler(this.WBOutdoorMenuItem_Click);
 			// 
-			// BWOnePushWBMenuItem
+			// WBOnePushMenuItem
 			// 
-			this.BWOnePushWBMenuItem.Name = "BWOnePushWBMenuItem";
-			this.BWOnePushWBMenuItem.Text = "One Push";
-			this.BWOnePushWBMenuItem.Click += new System.EventHandler(this.BWOnePushWBMenuItem_Click);
+			this.WBOnePushMenuItem.Name = "WBOnePushMenuItem";
+			this.WBOnePushMenuItem.Text = "One Push";
+			this.WBOnePushMenuItem.Click += new System.EventHandler(this.WBOnePushMenuItem_Click);
 			// 
-			// BWATWMenuItem
+			// WBATWMenuItem
 			// 
-			this.BWATWMenuItem.Name = "BWATWMenuItem";
-			this.BWATWMenuItem.Text = "ATW";
-			this.BWATWMenuItem.Click += new System.EventHandler(this.BWATWMenuItem_Click);
+			this.WBATWMenuItem.Name = "WBATWMenuItem";
+			this.WBATWMenuItem.Text = "ATW";
+			this.WBATWMenuItem.Click += new System.EventHandler(this.WBATWMenuItem_Click);
 			// 
-			// BWManualWBMenuItem
+			// WBManualMenuItem
 			// 
-			this.BWManualWBMenuItem.Name = "BWManualWBMenuItem";
-			this.BWManualWBMenuItem.Text = "Manual";
-			this.BWManualWBMenuItem.Click += new System.EventHandler(this.BWManualWBMenuItem_Click);
+			this.WBManualMenuItem.Name = "WBManualMenuItem";
+			this.WBManualMenuItem.Text = "Manual";
+			this.WBManualMenuItem.Click += new System.EventHandler(this.WBManualMenuItem_Click);
 			// 
 			// pictureMenu
 			// 
@@ -2089,11 +2089,11 @@ namespace FCB_AtoC
 		private System.Windows.Forms.ToolStripMenuItem AESpotMenu;
 		private System.Windows.Forms.ToolStripMenuItem WBMenu;
 		private System.Windows.Forms.ToolStripMenuItem WBAutoMenuItem;
-		private System.Windows.Forms.ToolStripMenuItem BWIndoorMenuItem;
-		private System.Windows.Forms.ToolStripMenuItem BWOutdoorMenuItem;
-		private System.Windows.Forms.ToolStripMenuItem BWOnePushWBMenuItem;
-		private System.Windows.Forms.ToolStripMenuItem BWATWMenuItem;
-		private System.Windows.Forms.ToolStripMenuItem BWManualWBMenuItem;
+		private System.Windows.Forms.ToolStripMenuItem WBIndoorMenuItem;
+		private System.Windows.Forms.ToolStripMenuItem WBOutdoorMenuItem;
+		private System.Windows.Forms.ToolStripMenuItem WBOnePushMenuItem;
+		private System.Windows.Forms.ToolStripMenuItem WBATWMenuItem;
+		private System.Windows.Forms.ToolStripMenuItem WBManualMenuItem;
 		private System.Windows.Forms.ToolStripMenuItem pictureMenu;
 		private System.Windows.Forms.ToolStripMenuItem pictureFlipMenuItem;
 		private System.Windows.Forms.ToolStripMenuItem lRReverseMenuItem;

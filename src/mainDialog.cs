@@ -1335,10 +1335,10 @@ namespace FCB_AtoC
 			}
 			else{
 				WBAutoMenuItem.Checked = false;
-				BWIndoorMenuItem.Checked = false;
-				BWOutdoorMenuItem.Checked = false;
-				BWOnePushWBMenuItem.Checked = false;
-				BWManualWBMenuItem.Checked = false;
+				WBIndoorMenuItem.Checked = false;
+				WBOutdoorMenuItem.Checked = false;
+				WBOnePushMenuItem.Checked = false;
+				WBManualMenuItem.Checked = false;
 				// one push trigger
 				onePushTriggerBtn.Enabled = false;
 				resetGainBtn.Enabled = false;
@@ -1358,17 +1358,17 @@ namespace FCB_AtoC
 					WBAutoMenuItem.Checked = true;
 					break;
 				case 0x1:
-					BWIndoorMenuItem.Checked = true;
+					WBIndoorMenuItem.Checked = true;
 					break;
 				case 0x2:
-					BWOutdoorMenuItem.Checked = true;
+					WBOutdoorMenuItem.Checked = true;
 					break;
 				case 0x3:
-					BWOnePushWBMenuItem.Checked = true;
+					WBOnePushMenuItem.Checked = true;
 					onePushTriggerBtn.Enabled = true;
 					break;
 				case 0x5:
-					BWManualWBMenuItem.Checked = true;
+					WBManualMenuItem.Checked = true;
 					resetGainBtn.Enabled = true;
 					// RGain
 					RGainText.Enabled = true;
@@ -1865,31 +1865,31 @@ namespace FCB_AtoC
 			camera0.setWBMode( 0 );
 		}
 
-		private void BWATWMenuItem_Click(object sender, System.EventArgs e)
+		private void WBATWMenuItem_Click(object sender, System.EventArgs e)
 		{
 			updateWBMode( 0x4 );
 			camera0.setWBMode( 4 );
 		}
 
-		private void BWIndoorMenuItem_Click(object sender, System.EventArgs e)
+		private void WBIndoorMenuItem_Click(object sender, System.EventArgs e)
 		{
 			updateWBMode( 1 );
 			camera0.setWBMode( 1 );
 		}
 
-		private void BWOutdoorMenuItem_Click(object sender, System.EventArgs e)
+		private void WBOutdoorMenuItem_Click(object sender, System.EventArgs e)
 		{
 			updateWBMode( 2 );
 			camera0.setWBMode( 2 );
 		}
 
-		private void BWOnePushWBMenuItem_Click(object sender, System.EventArgs e)
+		private void WBOnePushMenuItem_Click(object sender, System.EventArgs e)
 		{
 			updateWBMode( 3 );
 			camera0.setWBMode( 3 );
 		}
 
-		private void BWManualWBMenuItem_Click(object sender, System.EventArgs e)
+		private void WBManualMenuItem_Click(object sender, System.EventArgs e)
 		{
 			updateWBMode( 5 );
 			camera0.setWBMode( 5 );

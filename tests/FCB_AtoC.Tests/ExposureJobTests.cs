@@ -118,7 +118,7 @@ namespace FCB_AtoC.Tests
                 using (var s = new Session())
                 {
                     Assert.False(s.C<TrackBar>("RGainBar").Enabled);
-                    s.C<ToolStripMenuItem>("BWManualWBMenuItem").PerformClick();
+                    s.C<ToolStripMenuItem>("WBManualMenuItem").PerformClick();
                     Assert.True(s.C<TrackBar>("RGainBar").Enabled && s.C<Button>("BGainUpBtn").Enabled && s.C<Button>("resetGainBtn").Enabled);
                     s.C<CheckBox>("autoUpdateBtn").Checked = true;
                     Ui.Drag(s.C<TrackBar>("RGainBar"), 200);
@@ -128,7 +128,7 @@ namespace FCB_AtoC.Tests
                     Assert.True(s.Shows("BGainText", "129"));
                     s.C<Button>("resetGainBtn").PerformClick();
                     Assert.True(s.Shows("RGainText", "128") && s.Shows("BGainText", "128"));
-                    s.C<ToolStripMenuItem>("BWOnePushWBMenuItem").PerformClick();
+                    s.C<ToolStripMenuItem>("WBOnePushMenuItem").PerformClick();
                     Assert.False(s.C<TrackBar>("RGainBar").Enabled);
                     s.C<Button>("onePushTriggerBtn").PerformClick();
                     Assert.True(Ui.Until(() => s.State.WbMode == 3 && s.Sent.Contains("8101041005FF")));

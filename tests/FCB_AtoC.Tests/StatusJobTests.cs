@@ -62,7 +62,7 @@ namespace FCB_AtoC.Tests
                     Assert.Equal("4660", s.C<TextBox>("zoomValText").Text);
                     Assert.Equal("9029", s.C<TextBox>("focusValText").Text);
                     Assert.True(s.C<ToolStripMenuItem>("AEManualMenuItem").Checked);
-                    Assert.True(s.C<ToolStripMenuItem>("BWManualWBMenuItem").Checked);
+                    Assert.True(s.C<ToolStripMenuItem>("WBManualMenuItem").Checked);
                     Assert.False(s.C<ToolStripMenuItem>("WBAutoMenuItem").Checked);
 
                     s.C<CheckBox>("autoUpdateBtn").Checked = true;
