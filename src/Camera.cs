@@ -846,7 +846,7 @@ namespace FCB_AtoC
         /// Rゲインを直接設定する
         /// </summary>
         /// <param name="s"></param>
-        public void diectRGain(int s)
+        public void directRGain(int s)
         {
             this.clist.setRGainVal(s);
             this.sendCmd(this.clist.directRGain);
@@ -870,7 +870,7 @@ namespace FCB_AtoC
         /// Bゲインを直接設定する
         /// </summary>
         /// <param name="s"></param>
-        public void diectBGain(int s)
+        public void directBGain(int s)
         {
             this.clist.setBGainVal(s);
             this.sendCmd(this.clist.directBGain);

@@ -17,7 +17,7 @@ namespace FCB_AtoC
         /// <summary>
         /// Lists COMn for each true flag (index n - 1) and selects the first.
         /// </summary>
-        public void setComAvalable(bool[] s)
+        public void setComAvailable(bool[] s)
         {
             portList.Items.Clear();
             for (int i = 0; i < s.Length; i++)

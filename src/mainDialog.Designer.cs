@@ -39,7 +39,7 @@ namespace FCB_AtoC
 			this.AEMenu = new System.Windows.Forms.ToolStripMenuItem();
 			this.AEFullAutoMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.AEManualMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-			this.AEShutterPrioritMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+			this.AEShutterPriorityMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.AEIrisPriorityMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.AEBrightMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.AESpotLightMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -56,18 +56,18 @@ namespace FCB_AtoC
 			this.lRReverseMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.freezeMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.effectMenu = new System.Windows.Forms.ToolStripMenuItem();
-			this.effctOffMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+			this.effectOffMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.effectNegartMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.effectBlackWhiteMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.gammaMenu = new System.Windows.Forms.ToolStripMenuItem();
-			this.GammaNornalMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-			this.GammaCinemaType1MenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
+			this.GammaNormalMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+			this.GammaCinemaType1MenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.GammaCinemaType2MenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.dataScreenMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.installationMenu = new System.Windows.Forms.ToolStripMenuItem();
 			this.powerOnOffMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.iFClearMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-			this.adressSetMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+			this.addressSetMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.muteMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.lensInitializeMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.compScanMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -151,7 +151,7 @@ namespace FCB_AtoC
 			this.expCompUpBtn = new System.Windows.Forms.Button();
 			this.expCompText = new System.Windows.Forms.TextBox();
 			this.expCompBtn = new System.Windows.Forms.CheckBox();
-			this.autoSlowShtterBtn = new System.Windows.Forms.CheckBox();
+			this.autoSlowShutterBtn = new System.Windows.Forms.CheckBox();
 			this.backLightBtn = new System.Windows.Forms.CheckBox();
 			this.label16 = new System.Windows.Forms.Label();
 			this.AEResponseUpDown = new System.Windows.Forms.NumericUpDown();
@@ -322,7 +322,7 @@ namespace FCB_AtoC
 			this.AEMenu.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
 				this.AEFullAutoMenuItem,
 				this.AEManualMenuItem,
-				this.AEShutterPrioritMenuItem,
+				this.AEShutterPriorityMenuItem,
 				this.AEIrisPriorityMenuItem,
 				this.AEBrightMenuItem,
 				this.AESpotLightMenuItem,
@@ -342,11 +342,11 @@ namespace FCB_AtoC
 			this.AEManualMenuItem.Text = "Manual";
 			this.AEManualMenuItem.Click += new System.EventHandler(this.AEManualMenuItem_Click);
 			// 
-			// AEShutterPrioritMenuItem
+			// AEShutterPriorityMenuItem
 			// 
-			this.AEShutterPrioritMenuItem.Name = "AEShutterPrioritMenuItem";
-			this.AEShutterPrioritMenuItem.Text = "Shutter Priority";
-			this.AEShutterPrioritMenuItem.Click += new System.EventHandler(this.AEShutterPrioritMenuItem_Click);
+			this.AEShutterPriorityMenuItem.Name = "AEShutterPriorityMenuItem";
+			this.AEShutterPriorityMenuItem.Text = "Shutter Priority";
+			this.AEShutterPriorityMenuItem.Click += new System.EventHandler(this.AEShutterPriorityMenuItem_Click);
 			// 
 			// AEIrisPriorityMenuItem
 			// 
@@ -453,17 +453,17 @@ namespace FCB_AtoC
 			// effectMenu
 			// 
 			this.effectMenu.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-				this.effctOffMenuItem,
+				this.effectOffMenuItem,
 				this.effectNegartMenuItem,
 				this.effectBlackWhiteMenuItem});
 			this.effectMenu.Name = "effectMenu";
 			this.effectMenu.Text = "Effect";
 			// 
-			// effctOffMenuItem
+			// effectOffMenuItem
 			// 
-			this.effctOffMenuItem.Name = "effctOffMenuItem";
-			this.effctOffMenuItem.Text = "Off";
-			this.effctOffMenuItem.Click += new System.EventHandler(this.effctOffMenuItem_Click);
+			this.effectOffMenuItem.Name = "effectOffMenuItem";
+			this.effectOffMenuItem.Text = "Off";
+			this.effectOffMenuItem.Click += new System.EventHandler(this.effectOffMenuItem_Click);
 			// 
 			// effectNegartMenuItem
 			// 
@@ -480,23 +480,23 @@ namespace FCB_AtoC
 			// gammaMenu
 			// 
 			this.gammaMenu.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-				this.GammaNornalMenuItem,
-				this.GammaCinemaType1MenuItem1,
+				this.GammaNormalMenuItem,
+				this.GammaCinemaType1MenuItem,
 				this.GammaCinemaType2MenuItem});
 			this.gammaMenu.Name = "gammaMenu";
 			this.gammaMenu.Text = "Gamma";
 			// 
-			// GammaNornalMenuItem
+			// GammaNormalMenuItem
 			// 
-			this.GammaNornalMenuItem.Name = "GammaNornalMenuItem";
-			this.GammaNornalMenuItem.Text = "Normal";
-			this.GammaNornalMenuItem.Click += new System.EventHandler(this.GammaNornalMenuItem_Click);
+			this.GammaNormalMenuItem.Name = "GammaNormalMenuItem";
+			this.GammaNormalMenuItem.Text = "Normal";
+			this.GammaNormalMenuItem.Click += new System.EventHandler(this.GammaNormalMenuItem_Click);
 			// 
-			// GammaCinemaType1MenuItem1
+			// GammaCinemaType1MenuItem
 			// 
-			this.GammaCinemaType1MenuItem1.Name = "GammaCinemaType1MenuItem1";
-			this.GammaCinemaType1MenuItem1.Text = "Cinema 1";
-			this.GammaCinemaType1MenuItem1.Click += new System.EventHandler(this.GammaCinemaType1MenuItem1_Click);
+			this.GammaCinemaType1MenuItem.Name = "GammaCinemaType1MenuItem";
+			this.GammaCinemaType1MenuItem.Text = "Cinema 1";
+			this.GammaCinemaType1MenuItem.Click += new System.EventHandler(this.GammaCinemaType1MenuItem_Click);
 			// 
 			// GammaCinemaType2MenuItem
 			// 
@@ -515,7 +515,7 @@ namespace FCB_AtoC
 			this.installationMenu.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
 				this.powerOnOffMenuItem,
 				this.iFClearMenuItem,
-				this.adressSetMenuItem,
+				this.addressSetMenuItem,
 				this.muteMenuItem,
 				this.lensInitializeMenuItem,
 				this.compScanMenuItem,
@@ -536,11 +536,11 @@ namespace FCB_AtoC
 			this.iFClearMenuItem.Text = "IF Clear";
 			this.iFClearMenuItem.Click += new System.EventHandler(this.iFClearMenuItem_Click);
 			// 
-			// adressSetMenuItem
+			// addressSetMenuItem
 			// 
-			this.adressSetMenuItem.Name = "adressSetMenuItem";
-			this.adressSetMenuItem.Text = "Address Set";
-			this.adressSetMenuItem.Click += new System.EventHandler(this.adressSetMenuItem_Click);
+			this.addressSetMenuItem.Name = "addressSetMenuItem";
+			this.addressSetMenuItem.Text = "Address Set";
+			this.addressSetMenuItem.Click += new System.EventHandler(this.addressSetMenuItem_Click);
 			// 
 			// muteMenuItem
 			// 
@@ -1092,7 +1092,7 @@ namespace FCB_AtoC
 			this.exposureGroup.Controls.Add(this.expCompUpBtn);
 			this.exposureGroup.Controls.Add(this.expCompText);
 			this.exposureGroup.Controls.Add(this.expCompBtn);
-			this.exposureGroup.Controls.Add(this.autoSlowShtterBtn);
+			this.exposureGroup.Controls.Add(this.autoSlowShutterBtn);
 			this.exposureGroup.Controls.Add(this.backLightBtn);
 			this.exposureGroup.Controls.Add(this.label16);
 			this.exposureGroup.Controls.Add(this.AEResponseUpDown);
@@ -1336,14 +1336,14 @@ namespace FCB_AtoC
 			this.expCompBtn.Text = "Exp Comp";
 			this.expCompBtn.Click += new System.EventHandler(this.expCompBtn_Click);
 			// 
-			// autoSlowShtterBtn
+			// autoSlowShutterBtn
 			// 
-			this.autoSlowShtterBtn.Location = new System.Drawing.Point(110, 252);
-			this.autoSlowShtterBtn.Name = "autoSlowShtterBtn";
-			this.autoSlowShtterBtn.Size = new System.Drawing.Size(150, 24);
-			this.autoSlowShtterBtn.TabIndex = 26;
-			this.autoSlowShtterBtn.Text = "Auto Slow Shutter";
-			this.autoSlowShtterBtn.Click += new System.EventHandler(this.autoSlowShtterBtn_Click);
+			this.autoSlowShutterBtn.Location = new System.Drawing.Point(110, 252);
+			this.autoSlowShutterBtn.Name = "autoSlowShutterBtn";
+			this.autoSlowShutterBtn.Size = new System.Drawing.Size(150, 24);
+			this.autoSlowShutterBtn.TabIndex = 26;
+			this.autoSlowShutterBtn.Text = "Auto Slow Shutter";
+			this.autoSlowShutterBtn.Click += new System.EventHandler(this.autoSlowShutterBtn_Click);
 			// 
 			// backLightBtn
 			// 
@@ -2082,7 +2082,7 @@ namespace FCB_AtoC
 		private System.Windows.Forms.ToolStripMenuItem AEMenu;
 		private System.Windows.Forms.ToolStripMenuItem AEFullAutoMenuItem;
 		private System.Windows.Forms.ToolStripMenuItem AEManualMenuItem;
-		private System.Windows.Forms.ToolStripMenuItem AEShutterPrioritMenuItem;
+		private System.Windows.Forms.ToolStripMenuItem AEShutterPriorityMenuItem;
 		private System.Windows.Forms.ToolStripMenuItem AEIrisPriorityMenuItem;
 		private System.Windows.Forms.ToolStripMenuItem AEBrightMenuItem;
 		private System.Windows.Forms.ToolStripMenuItem AESpotLightMenuItem;
@@ -2099,18 +2099,18 @@ namespace FCB_AtoC
 		private System.Windows.Forms.ToolStripMenuItem lRReverseMenuItem;
 		private System.Windows.Forms.ToolStripMenuItem freezeMenuItem;
 		private System.Windows.Forms.ToolStripMenuItem effectMenu;
-		private System.Windows.Forms.ToolStripMenuItem effctOffMenuItem;
+		private System.Windows.Forms.ToolStripMenuItem effectOffMenuItem;
 		private System.Windows.Forms.ToolStripMenuItem effectNegartMenuItem;
 		private System.Windows.Forms.ToolStripMenuItem effectBlackWhiteMenuItem;
 		private System.Windows.Forms.ToolStripMenuItem gammaMenu;
-		private System.Windows.Forms.ToolStripMenuItem GammaNornalMenuItem;
-		private System.Windows.Forms.ToolStripMenuItem GammaCinemaType1MenuItem1;
+		private System.Windows.Forms.ToolStripMenuItem GammaNormalMenuItem;
+		private System.Windows.Forms.ToolStripMenuItem GammaCinemaType1MenuItem;
 		private System.Windows.Forms.ToolStripMenuItem GammaCinemaType2MenuItem;
 		private System.Windows.Forms.ToolStripMenuItem dataScreenMenuItem;
 		private System.Windows.Forms.ToolStripMenuItem installationMenu;
 		private System.Windows.Forms.ToolStripMenuItem powerOnOffMenuItem;
 		private System.Windows.Forms.ToolStripMenuItem iFClearMenuItem;
-		private System.Windows.Forms.ToolStripMenuItem adressSetMenuItem;
+		private System.Windows.Forms.ToolStripMenuItem addressSetMenuItem;
 		private System.Windows.Forms.ToolStripMenuItem muteMenuItem;
 		private System.Windows.Forms.ToolStripMenuItem lensInitializeMenuItem;
 		private System.Windows.Forms.ToolStripMenuItem compScanMenuItem;
@@ -2194,7 +2194,7 @@ namespace FCB_AtoC
 		private System.Windows.Forms.Button expCompUpBtn;
 		private System.Windows.Forms.TextBox expCompText;
 		private System.Windows.Forms.CheckBox expCompBtn;
-		private System.Windows.Forms.CheckBox autoSlowShtterBtn;
+		private System.Windows.Forms.CheckBox autoSlowShutterBtn;
 		private System.Windows.Forms.CheckBox backLightBtn;
 		private System.Windows.Forms.Label label16;
 		private System.Windows.Forms.NumericUpDown AEResponseUpDown;

@@ -120,7 +120,7 @@ namespace FCB_AtoC
 			waitDlg = new WaitDialog();
 			waitDlg.setParent( this );
 			initDlg = new InitDialog();
-			initDlg.setComAvalable( comAvailable );
+			initDlg.setComAvailable( comAvailable );
 			initDlg.ShowDialog();
 			camIdDlg = new CamIDDialog();
 
@@ -977,7 +977,7 @@ namespace FCB_AtoC
 				if( s != currentAEMode ){
 					AEFullAutoMenuItem.Checked = false;
 					AEManualMenuItem.Checked = false;
-					AEShutterPrioritMenuItem.Checked = false;
+					AEShutterPriorityMenuItem.Checked = false;
 					AEIrisPriorityMenuItem.Checked = false;
 					AEBrightMenuItem.Checked = false;
 					AESpotLightMenuItem.Checked = false;
@@ -993,7 +993,7 @@ namespace FCB_AtoC
 					gainHighBtn.Enabled = false;
 					gainBar.Enabled = false;
 					// shutter
-					autoSlowShtterBtn.Enabled = false;
+					autoSlowShutterBtn.Enabled = false;
 					shutterText.Enabled = false;
 					shutterSlowBtn.Enabled = false;
 					shutterFastBtn.Enabled = false;
@@ -1010,7 +1010,7 @@ namespace FCB_AtoC
 					case 0x0:
 						// Full Auto
 						AEFullAutoMenuItem.Checked = true;
-						autoSlowShtterBtn.Enabled = true;
+						autoSlowShutterBtn.Enabled = true;
 						backLightBtn.Enabled = true;
 						setExpCompState( 1 );
 						break;
@@ -1028,7 +1028,7 @@ namespace FCB_AtoC
 						gainHighBtn.Enabled = true;
 						gainBar.Enabled = true;
 						// shutter
-						autoSlowShtterBtn.Enabled = false;
+						autoSlowShutterBtn.Enabled = false;
 						shutterText.Enabled = true;
 						shutterSlowBtn.Enabled = true;
 						shutterFastBtn.Enabled = true;
@@ -1038,12 +1038,12 @@ namespace FCB_AtoC
 					case 0xa:
 						// Shutter Priority
 						// shutter
-						autoSlowShtterBtn.Enabled = false;
+						autoSlowShutterBtn.Enabled = false;
 						shutterText.Enabled = true;
 						shutterSlowBtn.Enabled = true;
 						shutterFastBtn.Enabled = true;
 						shutterBar.Enabled = true;
-						AEShutterPrioritMenuItem.Checked = true;
+						AEShutterPriorityMenuItem.Checked = true;
 						setExpCompState( 1 );
 						break;
 					case 0xb:
@@ -1232,12 +1232,12 @@ namespace FCB_AtoC
 				this.Invoke( new updateVal( setAutoSlowShutterBtn ), new object[] { s } );
 			}
 			else{
-				autoSlowShtterBtn.Checked = ( s != 0 );
+				autoSlowShutterBtn.Checked = ( s != 0 );
 			}
 		}
-		private void autoSlowShtterBtn_Click(object sender, System.EventArgs e)
+		private void autoSlowShutterBtn_Click(object sender, System.EventArgs e)
 		{
-			camera0.slowShutter( autoSlowShtterBtn.Checked );
+			camera0.slowShutter( autoSlowShutterBtn.Checked );
 		}
 		public void setBackLightBtn( int s )
 		{
@@ -1419,7 +1419,7 @@ namespace FCB_AtoC
 		private void RGainBar_ValueChanged(object sender, System.EventArgs e)
 		{
 			if( RGainOperating ){
-				camera0.diectRGain( RGainBar.Value );
+				camera0.directRGain( RGainBar.Value );
 				setRGainBtns( RGainBar.Value );
 			}
 		}
@@ -1454,7 +1454,7 @@ namespace FCB_AtoC
 		private void BGainBar_ValueChanged(object sender, System.EventArgs e)
 		{
 			if( BGainOperating ){
-				camera0.diectBGain( BGainBar.Value );
+				camera0.directBGain( BGainBar.Value );
 				setBGainBtns( BGainBar.Value );
 			}
 		}
@@ -1542,7 +1542,7 @@ namespace FCB_AtoC
 			camera0.sendIFClear();
 		}
 
-		private void adressSetMenuItem_Click(object sender, System.EventArgs e)
+		private void addressSetMenuItem_Click(object sender, System.EventArgs e)
 		{
 			camera0.sendAddrSet();
 		}
@@ -1689,12 +1689,12 @@ namespace FCB_AtoC
 				this.Invoke( new updateVal( seteffectBtns ), new object[] { s } );
 			}
 			else{
-				effctOffMenuItem.Checked = false;
+				effectOffMenuItem.Checked = false;
 				effectNegartMenuItem.Checked = false;
 				effectBlackWhiteMenuItem.Checked = false;
 				switch( s ){
 				case 0x00:
-					effctOffMenuItem.Checked = true;
+					effectOffMenuItem.Checked = true;
 					break;
 				case 0x01:
 					effectNegartMenuItem.Checked = true;
@@ -1711,15 +1711,15 @@ namespace FCB_AtoC
 				this.Invoke( new updateVal( setgammaBtns ), new object[] { s } );
 			}
 			else{
-				GammaNornalMenuItem.Checked = false;
+				GammaNormalMenuItem.Checked = false;
 				GammaCinemaType2MenuItem.Checked = false;
-				GammaCinemaType1MenuItem1.Checked = false;
+				GammaCinemaType1MenuItem.Checked = false;
 				switch( s ){
 				case 0x00:
-					GammaNornalMenuItem.Checked = true;
+					GammaNormalMenuItem.Checked = true;
 					break;
 				case 0x01:
-					GammaCinemaType1MenuItem1.Checked = true;
+					GammaCinemaType1MenuItem.Checked = true;
 					break;
 				case 0x02:
 					GammaCinemaType2MenuItem.Checked = true;
@@ -1727,13 +1727,13 @@ namespace FCB_AtoC
 				}
 			}
 		}
-		private void GammaNornalMenuItem_Click(object sender, System.EventArgs e)
+		private void GammaNormalMenuItem_Click(object sender, System.EventArgs e)
 		{
 			camera0.Gamma( 0 );
 			setgammaBtns( 0 );
 		}
 
-		private void GammaCinemaType1MenuItem1_Click(object sender, System.EventArgs e)
+		private void GammaCinemaType1MenuItem_Click(object sender, System.EventArgs e)
 		{
 			camera0.Gamma( 1 );
 			setgammaBtns( 1 );
@@ -1791,7 +1791,7 @@ namespace FCB_AtoC
 			spotAEDlg.setSpotEnable( s );
 		}
 
-		private void effctOffMenuItem_Click(object sender, System.EventArgs e)
+		private void effectOffMenuItem_Click(object sender, System.EventArgs e)
 		{
 			camera0.pictureEffect( 0 );
 			seteffectBtns( 0 );
@@ -1817,7 +1817,7 @@ namespace FCB_AtoC
 			camera0.setAEMode( 0 );
 		}
 
-		private void AEShutterPrioritMenuItem_Click(object sender, System.EventArgs e)
+		private void AEShutterPriorityMenuItem_Click(object sender, System.EventArgs e)
 		{
 			updateAEMode( 0xa );
 			camera0.setAEMode( 0xa );

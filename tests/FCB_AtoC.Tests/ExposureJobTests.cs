@@ -18,7 +18,7 @@ namespace FCB_AtoC.Tests
                     s.C<ToolStripMenuItem>("AEManualMenuItem").PerformClick();
                     Assert.True(Ui.Until(() => s.State.AeMode == 3));
                     Assert.True(s.C<Button>("irisOpenBtn").Enabled && s.C<TrackBar>("gainBar").Enabled && s.C<Button>("shutterFastBtn").Enabled);
-                    Assert.False(s.C<Button>("brightUpBtn").Enabled || s.C<CheckBox>("autoSlowShtterBtn").Enabled);
+                    Assert.False(s.C<Button>("brightUpBtn").Enabled || s.C<CheckBox>("autoSlowShutterBtn").Enabled);
                     s.C<CheckBox>("autoUpdateBtn").Checked = true;
                     s.C<Button>("irisOpenBtn").PerformClick();
                     s.C<Button>("gainHighBtn").PerformClick();
@@ -41,7 +41,7 @@ namespace FCB_AtoC.Tests
                 using (var s = new Session(pal: true))
                 {
                     Assert.Equal("1/75", s.C<TextBox>("shutterText").Text);
-                    Ui.Raise(s.C<CheckBox>("autoSlowShtterBtn"), "OnClick", EventArgs.Empty);
+                    Ui.Raise(s.C<CheckBox>("autoSlowShutterBtn"), "OnClick", EventArgs.Empty);
                     Ui.Raise(s.C<CheckBox>("backLightBtn"), "OnClick", EventArgs.Empty);
                     s.C<NumericUpDown>("AEResponseUpDown").Value = 20;
                     Assert.True(Ui.Until(() => s.State.SlowShutterAuto && s.State.BackLight && s.State.AeResponse == 20));
@@ -186,8 +186,8 @@ namespace FCB_AtoC.Tests
             {
                 using (var s = new Session())
                 {
-                    string[] names = { "irisBar", "gainBar", "shutterBar", "brightBar", "autoSlowShtterBtn", "backLightBtn", "expCompBtn" };
-                    var modes = new[] { Tuple.Create(0xA, "0010001", "AEShutterPrioritMenuItem"), Tuple.Create(0xB, "1000001", "AEIrisPriorityMenuItem"),
+                    string[] names = { "irisBar", "gainBar", "shutterBar", "brightBar", "autoSlowShutterBtn", "backLightBtn", "expCompBtn" };
+                    var modes = new[] { Tuple.Create(0xA, "0010001", "AEShutterPriorityMenuItem"), Tuple.Create(0xB, "1000001", "AEIrisPriorityMenuItem"),
                         Tuple.Create(0x10, "0000001", "AESpotLightMenuItem"), Tuple.Create(0xD, "0001000", "AEBrightMenuItem"), Tuple.Create(0xC, "0000000", "") };
                     foreach (var m in modes)
                     {

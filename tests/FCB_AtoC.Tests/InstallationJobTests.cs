@@ -24,8 +24,8 @@ namespace FCB_AtoC.Tests
                     Assert.Contains("8101041502FF" + NL + "81097E7E02FF" + NL, s.Sent);
                     s.Quiet();
                     foreach (string i in items) Assert.True(s.C<ToolStripMenuItem>(i).Checked, i);
-                    Assert.False(s.C<ToolStripMenuItem>("effctOffMenuItem").Checked);
-                    Assert.False(s.C<ToolStripMenuItem>("GammaNornalMenuItem").Checked);
+                    Assert.False(s.C<ToolStripMenuItem>("effectOffMenuItem").Checked);
+                    Assert.False(s.C<ToolStripMenuItem>("GammaNormalMenuItem").Checked);
 
                     s.C<ToolStripMenuItem>("freezeMenuItem").PerformClick();
                     Assert.True(Ui.Until(() => !c.Freeze));
@@ -42,7 +42,7 @@ namespace FCB_AtoC.Tests
                 using (var s = new Session(cameras: 2))
                 {
                     int sent = s.Sent.Length, got = s.C<TextBox>("responseView").Text.Length;
-                    foreach (string i in new[] { "powerOnOffMenuItem", "muteMenuItem", "iFClearMenuItem", "adressSetMenuItem", "lensInitializeMenuItem", "compScanMenuItem" })
+                    foreach (string i in new[] { "powerOnOffMenuItem", "muteMenuItem", "iFClearMenuItem", "addressSetMenuItem", "lensInitializeMenuItem", "compScanMenuItem" })
                         s.C<ToolStripMenuItem>(i).PerformClick();
                     Assert.True(Ui.Until(() => !s.State.Power && s.State.Mute));
                     s.Quiet();
@@ -119,7 +119,7 @@ namespace FCB_AtoC.Tests
                     Assert.Equal("8101043F007FFF" + NL, s.Sent.Substring(sent));
 
                     s.C<CheckBox>("autoUpdateBtn").Checked = true;
-                    Assert.True(Ui.Until(() => s.C<ToolStripMenuItem>("effctOffMenuItem").Checked));
+                    Assert.True(Ui.Until(() => s.C<ToolStripMenuItem>("effectOffMenuItem").Checked));
                     Assert.False(s.C<ToolStripMenuItem>("effectNegartMenuItem").Checked);
                 }
             });
@@ -195,7 +195,7 @@ namespace FCB_AtoC.Tests
                     Assert.True(s.Shows("camIDText", "2222"));
                     Assert.Equal("2", s.C<TextBox>("ViscaNoText").Text);
 
-                    s.C<ToolStripMenuItem>("GammaCinemaType1MenuItem1").PerformClick();
+                    s.C<ToolStripMenuItem>("GammaCinemaType1MenuItem").PerformClick();
                     Assert.True(Ui.Until(() => s.Cam.Cams[1].Gamma == 1));
                     Assert.Equal(0, s.State.Gamma);
                 }
