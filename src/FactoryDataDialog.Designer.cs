@@ -27,31 +27,31 @@ namespace FCB_AtoC
         /// </summary>
         private void InitializeComponent()
         {
-            this.groupBox1 = new System.Windows.Forms.GroupBox();
+            this.yearMonthGroup = new System.Windows.Forms.GroupBox();
             this.yearLabel = new System.Windows.Forms.Label();
             this.yearText = new System.Windows.Forms.TextBox();
             this.monthLabel = new System.Windows.Forms.Label();
             this.monthText = new System.Windows.Forms.TextBox();
-            this.groupBox4 = new System.Windows.Forms.GroupBox();
+            this.dateGroup = new System.Windows.Forms.GroupBox();
             this.dateLabel = new System.Windows.Forms.Label();
             this.dateText = new System.Windows.Forms.TextBox();
             this.readBtn = new System.Windows.Forms.Button();
-            this.groupBox1.SuspendLayout();
-            this.groupBox4.SuspendLayout();
+            this.yearMonthGroup.SuspendLayout();
+            this.dateGroup.SuspendLayout();
             this.SuspendLayout();
             // 
-            // groupBox1
+            // yearMonthGroup
             // 
-            this.groupBox1.Controls.Add(this.yearLabel);
-            this.groupBox1.Controls.Add(this.yearText);
-            this.groupBox1.Controls.Add(this.monthLabel);
-            this.groupBox1.Controls.Add(this.monthText);
-            this.groupBox1.Location = new System.Drawing.Point(12, 12);
-            this.groupBox1.Name = "groupBox1";
-            this.groupBox1.Size = new System.Drawing.Size(220, 55);
-            this.groupBox1.TabIndex = 0;
-            this.groupBox1.TabStop = false;
-            this.groupBox1.Text = "Year / Month";
+            this.yearMonthGroup.Controls.Add(this.yearLabel);
+            this.yearMonthGroup.Controls.Add(this.yearText);
+            this.yearMonthGroup.Controls.Add(this.monthLabel);
+            this.yearMonthGroup.Controls.Add(this.monthText);
+            this.yearMonthGroup.Location = new System.Drawing.Point(12, 12);
+            this.yearMonthGroup.Name = "yearMonthGroup";
+            this.yearMonthGroup.Size = new System.Drawing.Size(220, 55);
+            this.yearMonthGroup.TabIndex = 0;
+            this.yearMonthGroup.TabStop = false;
+            this.yearMonthGroup.Text = "Year / Month";
             // 
             // yearLabel
             // 
@@ -85,16 +85,16 @@ namespace FCB_AtoC
             this.monthText.Size = new System.Drawing.Size(45, 20);
             this.monthText.TabIndex = 3;
             // 
-            // groupBox4
+            // dateGroup
             // 
-            this.groupBox4.Controls.Add(this.dateLabel);
-            this.groupBox4.Controls.Add(this.dateText);
-            this.groupBox4.Location = new System.Drawing.Point(12, 75);
-            this.groupBox4.Name = "groupBox4";
-            this.groupBox4.Size = new System.Drawing.Size(220, 55);
-            this.groupBox4.TabIndex = 1;
-            this.groupBox4.TabStop = false;
-            this.groupBox4.Text = "Day";
+            this.dateGroup.Controls.Add(this.dateLabel);
+            this.dateGroup.Controls.Add(this.dateText);
+            this.dateGroup.Location = new System.Drawing.Point(12, 75);
+            this.dateGroup.Name = "dateGroup";
+            this.dateGroup.Size = new System.Drawing.Size(220, 55);
+            this.dateGroup.TabIndex = 1;
+            this.dateGroup.TabStop = false;
+            this.dateGroup.Text = "Day";
             // 
             // dateLabel
             // 
@@ -124,8 +124,8 @@ namespace FCB_AtoC
             // FactoryDataDialog
             // 
             this.ClientSize = new System.Drawing.Size(246, 178);
-            this.Controls.Add(this.groupBox1);
-            this.Controls.Add(this.groupBox4);
+            this.Controls.Add(this.yearMonthGroup);
+            this.Controls.Add(this.dateGroup);
             this.Controls.Add(this.readBtn);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;
@@ -133,22 +133,22 @@ namespace FCB_AtoC
             this.Name = "FactoryDataDialog";
             this.Text = "Factory Data";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FactoryDataDialog_FormClosing);
-            this.groupBox1.ResumeLayout(false);
-            this.groupBox1.PerformLayout();
-            this.groupBox4.ResumeLayout(false);
-            this.groupBox4.PerformLayout();
+            this.yearMonthGroup.ResumeLayout(false);
+            this.yearMonthGroup.PerformLayout();
+            this.dateGroup.ResumeLayout(false);
+            this.dateGroup.PerformLayout();
             this.ResumeLayout(false);
 
         }
 
         #endregion
 
-        public System.Windows.Forms.GroupBox groupBox1;
+        public System.Windows.Forms.GroupBox yearMonthGroup;
         private System.Windows.Forms.Label yearLabel;
         private System.Windows.Forms.TextBox yearText;
         private System.Windows.Forms.Label monthLabel;
         private System.Windows.Forms.TextBox monthText;
-        public System.Windows.Forms.GroupBox groupBox4;
+        public System.Windows.Forms.GroupBox dateGroup;
         private System.Windows.Forms.Label dateLabel;
         private System.Windows.Forms.TextBox dateText;
         private System.Windows.Forms.Button readBtn;

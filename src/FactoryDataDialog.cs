@@ -69,7 +69,7 @@ namespace FCB_AtoC
             // Each query mode is queued before its inquiry, so the replies meet them in order.
             camera.setQueryMode(Camera.QueryMode.Q_FACTORYDATA_YM);
             camera.sendCmd(new byte[] { (byte)(0x80 + camNo), 0x09, 0x04, 0xA3, 0x00, 0xFF });
-            if (groupBox4.Visible)
+            if (dateGroup.Visible)
             {
                 camera.setQueryMode(Camera.QueryMode.Q_FACTORYDATA_D);
                 camera.sendCmd(new byte[] { (byte)(0x80 + camNo), 0x09, 0x04, 0xA3, 0x01, 0xFF });

@@ -227,15 +227,15 @@ namespace FCB_AtoC
 
           WBGroup.Visible = camDesc.WB;
 
-          // Models numbered 68 and above show groupBox4 in the factory dialog; lower numbers hide
+          // Models numbered 68 and above show dateGroup in the factory dialog; lower numbers hide
           // it.
           if ( ModelID >= 68 ) {
-            factoryDataDlg.groupBox4.Visible = true;
+            factoryDataDlg.dateGroup.Visible = true;
           } else {
-            factoryDataDlg.groupBox4.Visible = false;
+            factoryDataDlg.dateGroup.Visible = false;
           }
 
-          factoryDataDlg.groupBox1.Visible = true;
+          factoryDataDlg.yearMonthGroup.Visible = true;
 
           // currentModel is set last, so an exception in the steps above leaves it unchanged and
           // the next call with the same model retries the whole setup.

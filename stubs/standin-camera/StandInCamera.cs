@@ -1,7 +1,7 @@
 // Stand-in for the VISCA block camera: no real camera (no device) is attached here, so this plays
 // one (or a chain of up to 7) on a pseudo-terminal linked as COMn in the working directory. It is
-// written from the frames CommandList sends and from where Camera.recvFunc reads each reply byte
-// (see shared/CAMERA.md). It keeps real state: what a command sets, the next inquiry reports.
+// written from the frames CommandList sends and from where Camera.recvFunc reads each reply byte.
+// It keeps real state: what a command sets, the next inquiry reports.
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;

@@ -221,13 +221,13 @@ namespace FCB_AtoC.Tests
                 using (var s = new Session(model: 68))
                 {
                     var dlg = ReadFactoryData(s);
-                    Assert.True(dlg.groupBox4.Visible);
+                    Assert.True(dlg.dateGroup.Visible);
                     Assert.True(Ui.Until(() => Ui.Get<TextBox>(dlg, "dateText").Text == s.Cam.Made.Day.ToString()));
                 }
                 using (var s = new Session(model: 67))
                 {
                     var dlg = ReadFactoryData(s);
-                    Assert.False(dlg.groupBox4.Visible);
+                    Assert.False(dlg.dateGroup.Visible);
                     s.Quiet();
                     Assert.DoesNotContain("810904A301FF", s.Sent);
                 }
