@@ -240,7 +240,7 @@ namespace FCB_AtoC
                     }
                     else if (QueryMode.Q_FACTORYDATA_YM == queryQ.top())
                     {
-                        /* 0xA3 Q_FACTORYDATA_MD response */
+                        /* 0xA3 Q_FACTORYDATA_YM response */
                         if (7 == reslen)
                         {
                             this.queryQ.consume();

@@ -221,7 +221,7 @@ namespace FCB_AtoC
           brightBar.SetRange( 0, camDesc.brightNum - 1 );
 
           irisTexts = camDesc.irisTexts;
-          DwideSpeed.Enabled = ( camDesc.digitalZoom == true ) ? true : false;
+          DwideSpeed.Enabled = camDesc.digitalZoom;
           formatText.Text = camDesc.format;
           setExpCompCaps( camDesc.expComp );
 
